@@ -1,0 +1,31 @@
+/*
+ * Wraps a native error pointer; Dispose(bool) calls the partial-class method ixo whether or not
+ * disposing is true, and finalization is suppressed afterwards.
+ */
+using System;
+using System.Runtime.ExceptionServices;
+
+using WindowsUI;
+
+// ManagedError implements a managed accessor for an unmanaged error object.
+internal partial class ManagedError : WindowsUI.IError, IDisposable
+{
+	public unsafe ManagedError(IError* pError)
+	{
+		m_pError = pError;
+	}
+
+	[HandleProcessCorruptedStateExceptions]
+	protected virtual void Dispose(bool disposing)
+	{
+		ixo();
+	}
+
+	public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+
+	private unsafe IError* m_pError;
+}
