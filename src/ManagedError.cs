@@ -27,5 +27,15 @@ internal partial class ManagedError : WindowsUI.IError, IDisposable
 		GC.SuppressFinalize(this);
 	}
 
+	// Hands the native error back to the host once.
+	private unsafe void ixo()
+	{
+		if (m_pError != null)
+		{
+			NativeMethods.releaseError(m_pError);
+			m_pError = null;
+		}
+	}
+
 	private unsafe IError* m_pError;
 }

@@ -7,6 +7,11 @@ using System.Diagnostics;
 using System.Security;
 
 internal partial class Module1 {
+    // The ModuleHandle of this module, against which method tokens are resolved.
+    internal static ModuleHandle ilg() {
+        return typeof(Module1).Module.ModuleHandle;
+    }
+
     [DebuggerStepThrough]
     [SecurityCritical]
     internal unsafe static delegate*<void*> ResolveFunctionPointer(delegate*<void*> methodToken) {

@@ -27,6 +27,11 @@ partial class OAuthLoginMixedModel : IOAuthLoginManagedModel
         return numProviders;
     }
 
+    public virtual unsafe uint GetNumberOfOAuthProviders()
+    {
+        return NativeMethods.getNumberOfOAuthProviders(m_pOAuthModel);
+    }
+
     #region Construction and disposal
 
     public unsafe OAuthLoginMixedModel(IOAuthLoginModel* oAuthModel)
