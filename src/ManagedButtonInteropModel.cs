@@ -14,6 +14,9 @@ using WindowsUI;
 
 internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotifyPropertyChanged, IDisposable
 {
+	public unsafe ManagedButtonInteropModel(ClientUI_ButtonBar.ButtonModel* cppModel, ClientUI_ButtonBar.ButtonController* cppController)
+	{ mCppModel = cppModel; mCppController = cppController; mManagedCalcProperties = new ManagedCalcPropertiesInteropModel((ClientUI_ButtonBar.CalcPropertiesModel*)cppModel); }
+
 	public unsafe bool ShowActionOption
 	{
 		// Unlike the other getters, the native read takes no model argument; the pointer check

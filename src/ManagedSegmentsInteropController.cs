@@ -18,12 +18,12 @@ class ManagedSegmentsInteropController : IManagedSegmentsController, IDisposable
         if (mManagedPopoverModel != null)
         {
             mManagedPopoverModel.OnPropertyChanged("CalcString");
-            mManagedPopoverModel.OnPropertyChanged("showTitleBar");
+            mManagedPopoverModel.OnPropertyChanged("ShowTitleBar");
             mManagedPopoverModel.OnPropertyChanged("EdgeDirection");
         }
         if (mManagedButtonModel != null)
         {
-            mManagedButtonModel.OnPropertyChanged("hasAction");
+            mManagedButtonModel.OnPropertyChanged("HasAction");
             mManagedButtonModel.OnPropertyChanged("ActionType");
         }
     }
@@ -67,7 +67,7 @@ class ManagedSegmentsInteropController : IManagedSegmentsController, IDisposable
             mManagedPopoverModel.OnPropertyChanged("ShowTitleBar");
             mManagedPopoverModel.OnPropertyChanged("CalcString");
         }
-        if (mManagedSegmentedBarModel != null)
+        if (mManagedSegmentsModel != null)
         {
             mManagedSegmentsModel.OnPropertyChanged("RestoreCalcEditFocus");
         }

@@ -1,7 +1,8 @@
 /*
  * Exposes a native segmented-bar model to WPF binding; the model and controller pointers arrive
- * after construction through SetCppModel and SetCppController. Getters read the segment count and
- * add permission from Module1 routines and return zero or false while no model is set.
+ * after construction through SetCppModel and SetCppController. Getters read the segment count,
+ * current index and add permission from Module1 routines and return zero or false while no model
+ * is set.
  * OnPropertyChanged fans notifications out so properties derived from the count or current index
  * refresh together.
  */
@@ -36,7 +37,7 @@ internal class ManagedSegmentsInteropModel : WindowsUI.IManagedSegmentsModel, IN
 
 	public unsafe int CurrentIndex
 	{
-		get { return (mCppModel != null ? Module1.imd(mCppModel) : 0); }
+		get { return (mCppModel != null ? Module1.ime(mCppModel) : 0); }
 	}
 
 	public unsafe bool CanAddObject
