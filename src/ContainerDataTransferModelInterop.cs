@@ -7,8 +7,9 @@ class ContainerDataTransferModelInterop : IContainerDataTransferManagedModelWrap
 
     #region IContainerDataTransferManagedModel interface
 
-    public virtual void DoTransfer()
+    public virtual unsafe void DoTransfer()
     {
+        NativeMethods.doTransfer(mNativeModel);
     }
 
     #endregion // IContainerDataTransferManagedModel interface

@@ -52,6 +52,13 @@ namespace msclr.interop {
 	internal class NativeBufferHolder : context_node_base, IDisposable {
 		private unsafe sbyte* _ptr;
 
+		public unsafe NativeBufferHolder(sbyte** _to_object, string _from_object) {
+			// StringToHGlobalAnsi copies the characters plus a terminating null; a null string
+			// yields a null buffer.
+			_ptr = (sbyte*)Marshal.StringToHGlobalAnsi(_from_object).ToPointer();
+			*_to_object = _ptr;
+		}
+
 		private unsafe void FreeBuffer() {
 			Module1.ill((void*)_ptr);
 		}
