@@ -15,11 +15,13 @@ public unsafe class ButtonBarTests
         return names;
     }
 
+    private static ButtonModel EveryFlagSet() => new ButtonModel { mBorderStyle = 2, mGlyphPosition = 1, mGlyphSize = 16,
+        mRealButton = true, mPopoverButton = true, mHandoverCursor = true, mHasAction = true, mHasPerformScript = true };
+
     [Fact]
     public void ButtonPropertiesReadTheNativeButton()
     {
-        var native = new ButtonModel { mBorderStyle = 2, mGlyphPosition = 1, mGlyphSize = 16, mRealButton = true,
-            mPopoverButton = true, mHandoverCursor = true, mHasAction = true, mHasPerformScript = true };
+        var native = EveryFlagSet();
         var button = new ManagedButtonInteropModel(&native, null);
         Module1.sShowActionOption = true;
 
@@ -75,8 +77,7 @@ public unsafe class ButtonBarTests
     [Fact]
     public void DisconnectedButtonGivesDefaultsAndIgnoresSets()
     {
-        var native = new ButtonModel { mBorderStyle = 2, mGlyphPosition = 1, mGlyphSize = 16, mRealButton = true,
-            mPopoverButton = true, mHandoverCursor = true, mHasAction = true, mHasPerformScript = true };
+        var native = EveryFlagSet();
         var button = new ManagedButtonInteropModel(&native, null);
         Module1.sShowActionOption = true;
         button.Disconnect();
