@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ClientUI_ButtonBar;
@@ -95,16 +94,6 @@ public unsafe class ButtonBarTests
         Assert.Equal(2, native.mBorderStyle);
         Assert.True(Module1.sShowActionOption && native.mHandoverCursor);
         Assert.Empty(names);
-    }
-
-    [Fact]
-    public void ButtonClosingWindowHandsFocusOn()
-    {
-        var hwnd = new HWND__ { mFocused = true };
-        var hwndToFocus = new HWND__();
-        new ManagedButtonInteropModel(null, null).ClosingWindow((IntPtr)(&hwnd), (IntPtr)(&hwndToFocus));
-        Assert.False(hwnd.mFocused);
-        Assert.True(hwndToFocus.mFocused);
     }
 
     [Fact]

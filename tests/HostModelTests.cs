@@ -171,6 +171,7 @@ public unsafe class HostModelTests
         {
             new EditWorkspaceManagedModel(null).ClosingWindow,
             new ManagedSegmentedBarInteropModel(null).ClosingWindow,
+            new ManagedButtonInteropModel(null, null).ClosingWindow,
         };
         foreach (var close in closing)
         {
