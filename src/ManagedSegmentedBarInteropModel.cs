@@ -59,6 +59,7 @@ class ManagedSegmentedBarInteropModel : IManagedSegmentedBarModel, INotifyProper
                 mUpdatingSelect = true;
                 NativeMethods.setSelectedSegmentIndex(mCppModel, value);
                 OnPropertyChanged("SelectSegmentOptions");
+                OnPropertyChanged("SelectedSegmentIndex");
                 mUpdatingSelect = false;
             }
         }

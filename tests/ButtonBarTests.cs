@@ -128,12 +128,12 @@ public unsafe class ButtonBarTests
         bar.SelectedSegmentIndex = 3;
         Assert.Equal(3, native.mSelectedSegmentIndex);
         Assert.Equal(3, bar.SelectedSegmentIndex);
-        Assert.Equal(new[] { "Orientation", "SelectSegmentOptions" }, names);
+        Assert.Equal(new[] { "Orientation", "SelectSegmentOptions", "SelectedSegmentIndex" }, names);
 
         bar.UpdatingSelect = true;
         bar.SelectedSegmentIndex = 1;
         Assert.Equal(3, native.mSelectedSegmentIndex);
-        Assert.Equal(2, names.Count);
+        Assert.Equal(3, names.Count);
     }
 
     [Fact]
