@@ -10,8 +10,8 @@ internal static class Example
 {
     private static unsafe int Main(string[] args)
     {
-        Module1.gzj(args.Length > 0 ? int.Parse(args[0], CultureInfo.InvariantCulture) : 9);
-        Module1.gzk();
+        Module1.SetUILanguage(args.Length > 0 ? int.Parse(args[0], CultureInfo.InvariantCulture) : 9);
+        Module1.EnableTls();
         CAppServices appServices;
         Module1.SetInteropAppServices(&appServices);
         Console.WriteLine("UI language: " + CultureInfo.CurrentUICulture.Name);

@@ -14,14 +14,14 @@ using Scripting = WindowsUI.Scripting;
 
 internal partial class Module1
 {
-    internal static unsafe AFX_MSGMAP* gqh(DotControlSetupInteropWnd* a) =>
+    internal static unsafe AFX_MSGMAP* GetDotControlSetupMessageMap(DotControlSetupInteropWnd* a) =>
         gqi();
 
     #region DotControlSetupInterop
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe WPFDotControlSetupDialog gqm(DotControlSetupInterop_sealed_md_* a)
+    internal static unsafe WPFDotControlSetupDialog GetDotControlSetupDialog(DotControlSetupInterop_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -30,7 +30,7 @@ internal partial class Module1
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe WPFDotControlSetupDialog gqn(DotControlSetupInterop_sealed_md_* a)
+    internal static unsafe WPFDotControlSetupDialog ReadDotControlSetupDialog(DotControlSetupInterop_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -40,7 +40,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe DotControlSetupInterop_sealed_md_* gqo(DotControlSetupInterop_sealed_md_* a, WPFDotControlSetupDialog t)
+    internal static unsafe DotControlSetupInterop_sealed_md_* AssignDotControlSetupDialog(DotControlSetupInterop_sealed_md_* a, WPFDotControlSetupDialog t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -51,7 +51,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe void gqp(DotControlSetupInterop_sealed_md_* a)
+    internal static unsafe void ReleaseDotControlSetupDialog(DotControlSetupInterop_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -62,7 +62,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe DotControlSetupInterop_sealed_md_* gqq(DotControlSetupInterop_sealed_md_* a)
+    internal static unsafe DotControlSetupInterop_sealed_md_* CreateDotControlSetupDialogRoot(DotControlSetupInterop_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -73,18 +73,18 @@ internal partial class Module1
 
 
 
-    internal static unsafe IEARNewPasswordNativeModel* gqr(EARNewPasswordWnd* a) =>
+    internal static unsafe IEARNewPasswordNativeModel* GetEARNewPasswordModel(EARNewPasswordWnd* a) =>
         null;
 
-    internal static unsafe CRuntimeClass* gqt() => guz();
+    internal static unsafe CRuntimeClass* GetEARNewPasswordRuntimeClass() => guz();
 
-    internal static unsafe AFX_MSGMAP* gqw(EARNewPasswordWnd* a) =>
+    internal static unsafe AFX_MSGMAP* GetEARNewPasswordMessageMap(EARNewPasswordWnd* a) =>
         gqx();
 
     #region EARNewPassword
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe EARNewPasswordUI grb(EARNewPasswordUI_sealed_md_* a)
+    internal static unsafe EARNewPasswordUI GetEARNewPasswordUI(EARNewPasswordUI_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -94,7 +94,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe EARNewPasswordUI_sealed_md_* grc(EARNewPasswordUI_sealed_md_* a, EARNewPasswordUI t)
+    internal static unsafe EARNewPasswordUI_sealed_md_* AssignEARNewPasswordUI(EARNewPasswordUI_sealed_md_* a, EARNewPasswordUI t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -104,7 +104,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe void grd(EARNewPasswordUI_sealed_md_* a)
+    internal static unsafe void ReleaseEARNewPasswordUI(EARNewPasswordUI_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -115,7 +115,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe EARNewPasswordUI_sealed_md_* gre(EARNewPasswordUI_sealed_md_* a)
+    internal static unsafe EARNewPasswordUI_sealed_md_* CreateEARNewPasswordUIRoot(EARNewPasswordUI_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -124,19 +124,19 @@ internal partial class Module1
     }
     #endregion
 
-    internal static unsafe IEAROpenNativeModel* grf(EAROpenWnd* a) =>
+    internal static unsafe IEAROpenNativeModel* GetEAROpenModel(EAROpenWnd* a) =>
         null;
 
-    internal static unsafe CRuntimeClass* grh() => guz();
+    internal static unsafe CRuntimeClass* GetEAROpenRuntimeClass() => guz();
 
 
-    internal static unsafe AFX_MSGMAP* grk(EAROpenWnd* a) =>
+    internal static unsafe AFX_MSGMAP* GetEAROpenMessageMap(EAROpenWnd* a) =>
         grl();
 
     #region EAROpen
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe EAROpenUI grp(EAROpenUI_sealed_md_* a)
+    internal static unsafe EAROpenUI GetEAROpenUI(EAROpenUI_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -146,7 +146,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe EAROpenUI_sealed_md_* grq(EAROpenUI_sealed_md_* a, EAROpenUI t)
+    internal static unsafe EAROpenUI_sealed_md_* AssignEAROpenUI(EAROpenUI_sealed_md_* a, EAROpenUI t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -156,7 +156,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe void grr(EAROpenUI_sealed_md_* a)
+    internal static unsafe void ReleaseEAROpenUI(EAROpenUI_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -167,7 +167,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe EAROpenUI_sealed_md_* grs(EAROpenUI_sealed_md_* a)
+    internal static unsafe EAROpenUI_sealed_md_* CreateEAROpenUIRoot(EAROpenUI_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -178,20 +178,20 @@ internal partial class Module1
 
 
 
-    internal static unsafe IFieldPickerMixedModel* gry(FieldPickerWnd* a) =>
+    internal static unsafe IFieldPickerMixedModel* GetFieldPickerModel(FieldPickerWnd* a) =>
         null;
 
-    internal static unsafe CRuntimeClass* gsb() => guz();
+    internal static unsafe CRuntimeClass* GetFieldPickerRuntimeClass() => guz();
 
 
-    internal static unsafe AFX_MSGMAP* gse(FieldPickerWnd* a) =>
+    internal static unsafe AFX_MSGMAP* GetFieldPickerMessageMap(FieldPickerWnd* a) =>
         gsf();
 
     #region FieldPicker
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe FieldPicker gsp(FieldPicker_sealed_md_* a)
+    internal static unsafe FieldPicker GetFieldPicker(FieldPicker_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -200,7 +200,7 @@ internal partial class Module1
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe FieldPicker gsq(FieldPicker_sealed_md_* a)
+    internal static unsafe FieldPicker ReadFieldPicker(FieldPicker_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -210,7 +210,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe FieldPicker_sealed_md_* gsr(FieldPicker_sealed_md_* a, FieldPicker t)
+    internal static unsafe FieldPicker_sealed_md_* AssignFieldPicker(FieldPicker_sealed_md_* a, FieldPicker t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -221,7 +221,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe void gss(FieldPicker_sealed_md_* a)
+    internal static unsafe void ReleaseFieldPicker(FieldPicker_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -232,7 +232,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe FieldPicker_sealed_md_* gst(FieldPicker_sealed_md_* a)
+    internal static unsafe FieldPicker_sealed_md_* CreateFieldPickerRoot(FieldPicker_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -243,20 +243,20 @@ internal partial class Module1
 
 
 
-    internal static unsafe IClearTagNativeSetter* gsz(HostedTagAlertWnd* a) =>
+    internal static unsafe IClearTagNativeSetter* GetClearTagSetter(HostedTagAlertWnd* a) =>
         null;
 
 
-    internal static unsafe CRuntimeClass* gtb() => guz();
+    internal static unsafe CRuntimeClass* GetHostedTagAlertRuntimeClass() => guz();
 
-    internal static unsafe AFX_MSGMAP* gte(HostedTagAlertWnd* a) =>
+    internal static unsafe AFX_MSGMAP* GetHostedTagAlertMessageMap(HostedTagAlertWnd* a) =>
         gtf();
 
     #region HostedTagAlert
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe HostedTagAlertUI gtj(HostedTagAlertUI_sealed_md_* a)
+    internal static unsafe HostedTagAlertUI GetHostedTagAlertUI(HostedTagAlertUI_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -266,7 +266,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe HostedTagAlertUI_sealed_md_* gtk(HostedTagAlertUI_sealed_md_* a, HostedTagAlertUI t)
+    internal static unsafe HostedTagAlertUI_sealed_md_* AssignHostedTagAlertUI(HostedTagAlertUI_sealed_md_* a, HostedTagAlertUI t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -277,7 +277,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe void gtl(HostedTagAlertUI_sealed_md_* a)
+    internal static unsafe void ReleaseHostedTagAlertUI(HostedTagAlertUI_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -288,7 +288,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe HostedTagAlertUI_sealed_md_* gtm(HostedTagAlertUI_sealed_md_* a)
+    internal static unsafe HostedTagAlertUI_sealed_md_* CreateHostedTagAlertUIRoot(HostedTagAlertUI_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -300,7 +300,7 @@ internal partial class Module1
     #region InteropWindow
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe WindowInteropHelper guq(WindowInteropHelper_sealed_md_* a)
+    internal static unsafe WindowInteropHelper ReadInteropHelper(WindowInteropHelper_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -310,7 +310,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe WindowInteropHelper_sealed_md_* gur(WindowInteropHelper_sealed_md_* a, WindowInteropHelper t)
+    internal static unsafe WindowInteropHelper_sealed_md_* AssignInteropHelper(WindowInteropHelper_sealed_md_* a, WindowInteropHelper t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -320,7 +320,7 @@ internal partial class Module1
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe FMWindow gus(FMWindow_sealed_md_* a)
+    internal static unsafe FMWindow ReadFMWindow(FMWindow_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -335,7 +335,7 @@ internal partial class Module1
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe System.Windows.Window guv(Window_sealed_md_* a)
+    internal static unsafe System.Windows.Window ReadWindow(Window_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -343,7 +343,7 @@ internal partial class Module1
     }
 
 
-    internal static IntPtr gux(IntPtr hwnd, int msg, IntPtr wParam, IntPtr lParam, ref bool handled)
+    internal static IntPtr DialogCodeHook(IntPtr hwnd, int msg, IntPtr wParam, IntPtr lParam, ref bool handled)
     {
         const int WM_GETDLGCODE = 0x0087;
         switch (msg)
@@ -358,9 +358,9 @@ internal partial class Module1
     }
 
 
-    internal static unsafe CRuntimeClass* guy() => ipf();
+    internal static unsafe CRuntimeClass* GetInteropWndRuntimeClass() => ipf();
 
-    internal static unsafe AFX_MSGMAP* gvb(InteropWnd* a) =>
+    internal static unsafe AFX_MSGMAP* GetInteropWndMessageMap(InteropWnd* a) =>
         gvc();
 
     #endregion
@@ -370,7 +370,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe HwndSource_sealed_md_* gvh(HwndSource_sealed_md_* a, HwndSource t)
+    internal static unsafe HwndSource_sealed_md_* AssignHwndSource(HwndSource_sealed_md_* a, HwndSource t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -381,7 +381,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe void gvi(HwndSource_sealed_md_* a)
+    internal static unsafe void ReleaseHwndSource(HwndSource_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -392,7 +392,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe HwndSource_sealed_md_* gvj(HwndSource_sealed_md_* a)
+    internal static unsafe HwndSource_sealed_md_* CreateHwndSourceRoot(HwndSource_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -404,18 +404,18 @@ internal partial class Module1
     #region LayoutBuilder
 
 
-    internal static unsafe ILayoutBuilderNativeModel* gvp(LayoutBuilderWnd* a) =>
+    internal static unsafe ILayoutBuilderNativeModel* GetLayoutBuilderModel(LayoutBuilderWnd* a) =>
         null;
 
-    internal static unsafe CRuntimeClass* gvr() => guz();
+    internal static unsafe CRuntimeClass* GetLayoutBuilderRuntimeClass() => guz();
 
 
-    internal static unsafe AFX_MSGMAP* gvu(LayoutBuilderWnd* a) =>
+    internal static unsafe AFX_MSGMAP* GetLayoutBuilderMessageMap(LayoutBuilderWnd* a) =>
         gvv();
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe LayoutBuilderUI gvz(LayoutBuilderUI_sealed_md_* ptr)
+    internal static unsafe LayoutBuilderUI GetLayoutBuilderUI(LayoutBuilderUI_sealed_md_* ptr)
     {
         return (LayoutBuilderUI)((GCHandle)(IntPtr)(*(Int64*)ptr)).Target;
     }
@@ -423,7 +423,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe LayoutBuilderUI_sealed_md_* gwa(LayoutBuilderUI_sealed_md_* a, LayoutBuilderUI t)
+    internal static unsafe LayoutBuilderUI_sealed_md_* AssignLayoutBuilderUI(LayoutBuilderUI_sealed_md_* a, LayoutBuilderUI t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -434,7 +434,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe void gwb(LayoutBuilderUI_sealed_md_* a)
+    internal static unsafe void ReleaseLayoutBuilderUI(LayoutBuilderUI_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -445,7 +445,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe LayoutBuilderUI_sealed_md_* gwc(LayoutBuilderUI_sealed_md_* a)
+    internal static unsafe LayoutBuilderUI_sealed_md_* CreateLayoutBuilderUIRoot(LayoutBuilderUI_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -459,14 +459,14 @@ internal partial class Module1
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe LayoutObjectTreeWPFWindow gwr(LayoutObjectTreeWPFWindow_sealed_md_* a)
+    internal static unsafe LayoutObjectTreeWPFWindow GetLayoutObjectTreeWindow(LayoutObjectTreeWPFWindow_sealed_md_* a)
     {
         return (LayoutObjectTreeWPFWindow)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe LayoutObjectTreeWPFWindow gws(LayoutObjectTreeWPFWindow_sealed_md_* a)
+    internal static unsafe LayoutObjectTreeWPFWindow ReadLayoutObjectTreeWindow(LayoutObjectTreeWPFWindow_sealed_md_* a)
     {
         return (LayoutObjectTreeWPFWindow)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
@@ -474,7 +474,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe LayoutObjectTreeWPFWindow_sealed_md_* gwt(LayoutObjectTreeWPFWindow_sealed_md_* a, LayoutObjectTreeWPFWindow t)
+    internal static unsafe LayoutObjectTreeWPFWindow_sealed_md_* AssignLayoutObjectTreeWindow(LayoutObjectTreeWPFWindow_sealed_md_* a, LayoutObjectTreeWPFWindow t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -485,7 +485,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe void gwu(LayoutObjectTreeWPFWindow_sealed_md_* a)
+    internal static unsafe void ReleaseLayoutObjectTreeWindow(LayoutObjectTreeWPFWindow_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -495,7 +495,7 @@ internal partial class Module1
 
 
     [SpecialNameAttribute()]
-    internal static unsafe LayoutObjectTreeWPFWindow_sealed_md_* gwv(LayoutObjectTreeWPFWindow_sealed_md_* a, LayoutObjectTreeWPFWindow_sealed_md_* r)
+    internal static unsafe LayoutObjectTreeWPFWindow_sealed_md_* CreateLayoutObjectTreeWindowRoot(LayoutObjectTreeWPFWindow_sealed_md_* a, LayoutObjectTreeWPFWindow_sealed_md_* r)
     {
         var gch = (GCHandle)(IntPtr)(*(Int64*)r);
         IntPtr ptr;
@@ -506,7 +506,7 @@ internal partial class Module1
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe ILayoutObjectTreeModel gww(ILayoutObjectTreeModel_sealed_md_* a)
+    internal static unsafe ILayoutObjectTreeModel GetLayoutObjectTreeModel(ILayoutObjectTreeModel_sealed_md_* a)
     {
         return (ILayoutObjectTreeModel)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
@@ -514,7 +514,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe ILayoutObjectTreeModel_sealed_md_* gwx(ILayoutObjectTreeModel_sealed_md_* a, ILayoutObjectTreeModel t)
+    internal static unsafe ILayoutObjectTreeModel_sealed_md_* AssignLayoutObjectTreeModel(ILayoutObjectTreeModel_sealed_md_* a, ILayoutObjectTreeModel t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -525,7 +525,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe void gwy(ILayoutObjectTreeModel_sealed_md_* a)
+    internal static unsafe void ReleaseLayoutObjectTreeModel(ILayoutObjectTreeModel_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -535,7 +535,7 @@ internal partial class Module1
 
 
     [SpecialNameAttribute()]
-    internal static unsafe ILayoutObjectTreeModel_sealed_md_* gwz(ILayoutObjectTreeModel_sealed_md_* a, ILayoutObjectTreeModel_sealed_md_* r)
+    internal static unsafe ILayoutObjectTreeModel_sealed_md_* CreateLayoutObjectTreeModelRoot(ILayoutObjectTreeModel_sealed_md_* a, ILayoutObjectTreeModel_sealed_md_* r)
     {
         var gch = (GCHandle)(IntPtr)(*(Int64*)r);
         IntPtr ptr;
@@ -547,7 +547,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe ILayoutObjectTreeModel_sealed_md_* gwz(ILayoutObjectTreeModel_sealed_md_* a)
+    internal static unsafe ILayoutObjectTreeModel_sealed_md_* CreateLayoutObjectTreeModelRoot(ILayoutObjectTreeModel_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -586,7 +586,7 @@ internal partial class Module1
 
     #region ManageLayouts
 
-    internal static unsafe void gyp(ManageLayoutsWindow* a, int updateKind, [MarshalAs(UnmanagedType.U1)] bool canInteract)
+    internal static unsafe void OnManageLayoutsUpdate(ManageLayoutsWindow* a, int updateKind, [MarshalAs(UnmanagedType.U1)] bool canInteract)
     {
         switch (updateKind)
         {
@@ -599,13 +599,13 @@ internal partial class Module1
     }
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe ManageLayouts gys(ManageLayouts_sealed_md_* ptr)
+    internal static unsafe ManageLayouts GetManageLayouts(ManageLayouts_sealed_md_* ptr)
     {
         return (ManageLayouts)((GCHandle)(IntPtr)(*(Int64*)ptr)).Target;
     }
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe ManageLayouts gyt(ManageLayouts_sealed_md_* a)
+    internal static unsafe ManageLayouts ReadManageLayouts(ManageLayouts_sealed_md_* a)
     {
         return (ManageLayouts)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
@@ -613,7 +613,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe ManageLayouts_sealed_md_* gyu(ManageLayouts_sealed_md_* a, ManageLayouts t)
+    internal static unsafe ManageLayouts_sealed_md_* AssignManageLayouts(ManageLayouts_sealed_md_* a, ManageLayouts t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -624,7 +624,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe void gyv(ManageLayouts_sealed_md_* a)
+    internal static unsafe void ReleaseManageLayouts(ManageLayouts_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -633,7 +633,7 @@ internal partial class Module1
     }
 
     [SpecialNameAttribute()]
-    internal static unsafe ManageLayouts_sealed_md_* gyw(ManageLayouts_sealed_md_* a, ManageLayouts_sealed_md_* r)
+    internal static unsafe ManageLayouts_sealed_md_* CreateManageLayoutsRoot(ManageLayouts_sealed_md_* a, ManageLayouts_sealed_md_* r)
     {
         var gch = (GCHandle)(IntPtr)(*(Int64*)r);
         IntPtr new_ptr;
@@ -645,7 +645,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe ManageLayouts_sealed_md_* gyw(ManageLayouts_sealed_md_* a)
+    internal static unsafe ManageLayouts_sealed_md_* CreateManageLayoutsRoot(ManageLayouts_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -684,7 +684,7 @@ internal partial class Module1
 
     #region xaml
 
-    internal static void gzi()
+    internal static void RegisterGlobalEventHandlers()
     {
         _ = Application.Current;
 
@@ -695,7 +695,7 @@ internal partial class Module1
     /// <summary>
     /// choose your language
     /// </summary>
-    internal static void gzj(int langID)
+    internal static void SetUILanguage(int langID)
     {
         System.Globalization.CultureInfo culture;
         switch (langID)
@@ -749,7 +749,7 @@ internal partial class Module1
     }
 
 
-    internal static void gzk()
+    internal static void EnableTls()
     {
         System.Net.ServicePointManager.SecurityProtocol =
             System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
@@ -761,14 +761,14 @@ internal partial class Module1
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe Scripting.DebugWorkspace har(DebugWorkspace_sealed_md_* a)
+    internal static unsafe Scripting.DebugWorkspace GetDebugWorkspace(DebugWorkspace_sealed_md_* a)
     {
         return (Scripting.DebugWorkspace)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe Scripting.DebugWorkspace has(DebugWorkspace_sealed_md_* a)
+    internal static unsafe Scripting.DebugWorkspace ReadDebugWorkspace(DebugWorkspace_sealed_md_* a)
     {
         return (Scripting.DebugWorkspace)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
@@ -776,7 +776,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe DebugWorkspace_sealed_md_* hat(DebugWorkspace_sealed_md_* a, Scripting.DebugWorkspace t)
+    internal static unsafe DebugWorkspace_sealed_md_* AssignDebugWorkspace(DebugWorkspace_sealed_md_* a, Scripting.DebugWorkspace t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -787,7 +787,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe void hau(DebugWorkspace_sealed_md_* a)
+    internal static unsafe void ReleaseDebugWorkspace(DebugWorkspace_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -797,7 +797,7 @@ internal partial class Module1
 
 
     [SpecialNameAttribute()]
-    internal static unsafe DebugWorkspace_sealed_md_* hav(DebugWorkspace_sealed_md_* a, DebugWorkspace_sealed_md_* r)
+    internal static unsafe DebugWorkspace_sealed_md_* CreateDebugWorkspaceRoot(DebugWorkspace_sealed_md_* a, DebugWorkspace_sealed_md_* r)
     {
         var gch = (GCHandle)(IntPtr)(*(Int64*)r);
         IntPtr ptr;
@@ -809,7 +809,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe DebugWorkspace_sealed_md_* hav(DebugWorkspace_sealed_md_* a)
+    internal static unsafe DebugWorkspace_sealed_md_* CreateDebugWorkspaceRoot(DebugWorkspace_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -820,21 +820,21 @@ internal partial class Module1
 
 
     #region ScriptingInteropWindow
-    internal static unsafe long hbd(ScriptingInteropWindow* a) => guu((InteropWindow*)a);
+    internal static unsafe long GetScriptingEventHandler(ScriptingInteropWindow* a) => guu((InteropWindow*)a);
     #endregion
 
 
     #region Scripting.EditWorkspace
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe Scripting.EditWorkspace hbf(EditWorkspace_sealed_md_* a)
+    internal static unsafe Scripting.EditWorkspace ReadEditWorkspace(EditWorkspace_sealed_md_* a)
     {
         return (Scripting.EditWorkspace)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe EditWorkspace_sealed_md_* hbg(EditWorkspace_sealed_md_* a, Scripting.EditWorkspace t)
+    internal static unsafe EditWorkspace_sealed_md_* AssignEditWorkspace(EditWorkspace_sealed_md_* a, Scripting.EditWorkspace t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -845,7 +845,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe EditWorkspace_sealed_md_* ghb(EditWorkspace_sealed_md_* a)
+    internal static unsafe EditWorkspace_sealed_md_* CreateEditWorkspaceRoot(EditWorkspace_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -892,7 +892,7 @@ internal partial class Module1
 
     [SecurityCriticalAttribute()]
     [DebuggerStepThroughAttribute()]
-    internal static unsafe void hcq(Preferences_sealed_md_* a)
+    internal static unsafe void ReleasePreferences(Preferences_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -902,7 +902,7 @@ internal partial class Module1
 
 
     [SpecialNameAttribute()]
-    internal static unsafe Preferences_sealed_md_* hcr(Preferences_sealed_md_* a, Preferences_sealed_md_* r)
+    internal static unsafe Preferences_sealed_md_* CreatePreferencesRoot(Preferences_sealed_md_* a, Preferences_sealed_md_* r)
     {
         var gch = (GCHandle)(IntPtr)(*(Int64*)r);
         IntPtr ptr;
@@ -912,7 +912,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe Scripting.Preferences hcs(Preferences_sealed_md_* a)
+    internal static unsafe Scripting.Preferences GetPreferences(Preferences_sealed_md_* a)
     {
         return (Scripting.Preferences)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
@@ -932,35 +932,35 @@ internal partial class Module1
     #region ServerUpload
 
 
-    internal static unsafe IUploadNativeModel* hda(ServerUploadWnd* a) =>
+    internal static unsafe IUploadNativeModel* GetServerUploadModel(ServerUploadWnd* a) =>
         null;
 
 
-    internal static unsafe IOAuthLoginModel* hdb(ServerUploadWnd* a) =>
+    internal static unsafe IOAuthLoginModel* GetServerUploadOAuthModel(ServerUploadWnd* a) =>
         null;
 
-    internal static unsafe CRuntimeClass* hdd() => guz();
+    internal static unsafe CRuntimeClass* GetServerUploadRuntimeClass() => guz();
 
-    internal static unsafe AFX_MSGMAP* hdg(ServerUploadWnd* a) =>
+    internal static unsafe AFX_MSGMAP* GetServerUploadMessageMap(ServerUploadWnd* a) =>
         hdh();
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe ServerUploadUI hdm(ServerUploadUI_sealed_md_* a)
+    internal static unsafe ServerUploadUI GetServerUploadUI(ServerUploadUI_sealed_md_* a)
     {
         return (ServerUploadUI)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe ServerUploadUI hdn(ServerUploadUI_sealed_md_* a)
+    internal static unsafe ServerUploadUI ReadServerUploadUI(ServerUploadUI_sealed_md_* a)
     {
         return (ServerUploadUI)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe ServerUploadUI_sealed_md_* hdo(ServerUploadUI_sealed_md_* a, ServerUploadUI t)
+    internal static unsafe ServerUploadUI_sealed_md_* AssignServerUploadUI(ServerUploadUI_sealed_md_* a, ServerUploadUI t)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -971,7 +971,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecurityCriticalAttribute()]
-    internal static unsafe void hdp(ServerUploadUI_sealed_md_* a)
+    internal static unsafe void ReleaseServerUploadUI(ServerUploadUI_sealed_md_* a)
     {
         var ptr = (IntPtr)(*(Int64*)a);
         var gch = (GCHandle)ptr;
@@ -982,7 +982,7 @@ internal partial class Module1
 
     [DebuggerStepThroughAttribute()]
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe ServerUploadUI_sealed_md_* hdq(ServerUploadUI_sealed_md_* a)
+    internal static unsafe ServerUploadUI_sealed_md_* CreateServerUploadUIRoot(ServerUploadUI_sealed_md_* a)
     {
         IntPtr ptr;
         ptr = (IntPtr)GCHandle.Alloc(null);
@@ -1001,14 +1001,14 @@ internal partial class Module1
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe SolutionLaunchCenterUI her(SolutionLaunchCenterUI_sealed_md_* a)
+    internal static unsafe SolutionLaunchCenterUI GetSolutionLaunchCenterUI(SolutionLaunchCenterUI_sealed_md_* a)
     {
         return (SolutionLaunchCenterUI)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }
 
 
     [SecuritySafeCriticalAttribute()]
-    internal static unsafe SolutionLaunchCenterUI hes(SolutionLaunchCenterUI_sealed_md_* a)
+    internal static unsafe SolutionLaunchCenterUI ReadSolutionLaunchCenterUI(SolutionLaunchCenterUI_sealed_md_* a)
     {
         return (SolutionLaunchCenterUI)((GCHandle)(IntPtr)(*(Int64*)a)).Target;
     }

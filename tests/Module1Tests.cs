@@ -18,7 +18,7 @@ public unsafe class Module1Tests
         CultureInfo culture = thread.CurrentCulture, uiCulture = thread.CurrentUICulture;
         try
         {
-            Module1.gzj(langID);
+            Module1.SetUILanguage(langID);
             Assert.Equal(thread.CurrentUICulture, thread.CurrentCulture);
             return thread.CurrentUICulture.Name;
         }
@@ -41,7 +41,7 @@ public unsafe class Module1Tests
     public void TlsTwelveIsEnabled()
     {
         ServicePointManager.SecurityProtocol = SecurityProtocolType.SystemDefault;
-        Module1.gzk();
+        Module1.EnableTls();
         Assert.True(ServicePointManager.SecurityProtocol.HasFlag(SecurityProtocolType.Tls12));
     }
 
@@ -58,11 +58,11 @@ public unsafe class Module1Tests
     public void DialogCodeHookAnswersOnlyGetDialogCode()
     {
         bool handled = false;
-        Assert.Equal((IntPtr)0x87, Module1.gux(IntPtr.Zero, 0x87, IntPtr.Zero, IntPtr.Zero, ref handled));
+        Assert.Equal((IntPtr)0x87, Module1.DialogCodeHook(IntPtr.Zero, 0x87, IntPtr.Zero, IntPtr.Zero, ref handled));
         Assert.True(handled);
 
         handled = false;
-        Assert.Equal(IntPtr.Zero, Module1.gux(IntPtr.Zero, 0x100, (IntPtr)1, IntPtr.Zero, ref handled));
+        Assert.Equal(IntPtr.Zero, Module1.DialogCodeHook(IntPtr.Zero, 0x100, (IntPtr)1, IntPtr.Zero, ref handled));
         Assert.False(handled);
     }
 
@@ -70,16 +70,16 @@ public unsafe class Module1Tests
     public void ManageLayoutsUpdatePassesCanInteractOnlyForKindEleven()
     {
         var window = new ManageLayoutsWindow();
-        Module1.gyp(&window, 11, true);
+        Module1.OnManageLayoutsUpdate(&window, 11, true);
         Assert.True(window.mCanInteract);
-        Module1.gyp(&window, 10, false);
+        Module1.OnManageLayoutsUpdate(&window, 10, false);
         Assert.True(window.mCanInteract);
     }
 
     [Fact]
     public void MethodTokenResolvesToThatMethodsFunctionPointer()
     {
-        MethodInfo method = typeof(Module1).GetMethod(nameof(Module1.gzk), BindingFlags.NonPublic | BindingFlags.Static);
+        MethodInfo method = typeof(Module1).GetMethod(nameof(Module1.EnableTls), BindingFlags.NonPublic | BindingFlags.Static);
         delegate*<void*> pointer = Module1.ResolveFunctionPointer((delegate*<void*>)(nint)method.MetadataToken);
         Assert.Equal(method.MethodHandle.GetFunctionPointer(), (IntPtr)pointer);
     }
@@ -98,7 +98,7 @@ public unsafe class Module1Tests
 
         var window = new InteropWindow { mEventHandler = 77 };
         Assert.Equal(77, Module1.GetCalcEventHandler((CalcInteropWindow*)&window));
-        Assert.Equal(77, Module1.hbd((ScriptingInteropWindow*)&window));
+        Assert.Equal(77, Module1.GetScriptingEventHandler((ScriptingInteropWindow*)&window));
     }
 
     private static object Target<T>(T root) where T : unmanaged => ((GCHandle)(IntPtr)(*(long*)&root)).Target;
@@ -109,12 +109,12 @@ public unsafe class Module1Tests
         cp calc;
         DebugWorkspace_sealed_md_ debug;
         Module1.CreateCalcDialogRoot(&calc);
-        Module1.hav(&debug);
+        Module1.CreateDebugWorkspaceRoot(&debug);
 
         Assert.NotEqual(0, *(long*)&calc);
         Assert.NotEqual(0, *(long*)&debug);
         Assert.Null(Module1.GetCalcDialog(&calc));
-        Assert.Null(Module1.har(&debug));
+        Assert.Null(Module1.GetDebugWorkspace(&debug));
     }
 
     [Fact]
@@ -125,12 +125,12 @@ public unsafe class Module1Tests
         var dialog = new CalcDialog();
         var workspace = new DebugWorkspace();
         Module1.AssignCalcDialog(Module1.CreateCalcDialogRoot(&calc), dialog);
-        Module1.hat(Module1.hav(&debug), workspace);
+        Module1.AssignDebugWorkspace(Module1.CreateDebugWorkspaceRoot(&debug), workspace);
 
         Assert.Same(dialog, Module1.GetCalcDialog(&calc));
         Assert.Same(dialog, Module1.ReadCalcDialog(&calc));
-        Assert.Same(workspace, Module1.har(&debug));
-        Assert.Same(workspace, Module1.has(&debug));
+        Assert.Same(workspace, Module1.GetDebugWorkspace(&debug));
+        Assert.Same(workspace, Module1.ReadDebugWorkspace(&debug));
     }
 
     [Fact]
@@ -141,10 +141,10 @@ public unsafe class Module1Tests
         var dialog = new CalcDialog();
         var workspace = new DebugWorkspace();
         Module1.AssignCalcDialog(Module1.CreateCalcDialogRoot(&calc), dialog);
-        Module1.hat(Module1.hav(&debug), workspace);
+        Module1.AssignDebugWorkspace(Module1.CreateDebugWorkspaceRoot(&debug), workspace);
 
         Module1.CreateCalcDialogRoot(&calcCopy, &calc);
-        Module1.hav(&debugCopy, &debug);
+        Module1.CreateDebugWorkspaceRoot(&debugCopy, &debug);
         Assert.NotEqual(*(long*)&calc, *(long*)&calcCopy);
         Assert.NotEqual(*(long*)&debug, *(long*)&debugCopy);
         Assert.Same(dialog, Target(calcCopy));
@@ -157,7 +157,7 @@ public unsafe class Module1Tests
         var dialog = new CalcDialog();
         var workspace = new DebugWorkspace();
         Module1.AssignCalcDialog(Module1.CreateCalcDialogRoot(calc), dialog);
-        Module1.hat(Module1.hav(debug), workspace);
+        Module1.AssignDebugWorkspace(Module1.CreateDebugWorkspaceRoot(debug), workspace);
         return new[] { new WeakReference(dialog), new WeakReference(workspace) };
     }
 
@@ -169,7 +169,7 @@ public unsafe class Module1Tests
         WeakReference[] targets = AssignNewObjects(&calc, &debug);
 
         Module1.ReleaseCalcDialog(&calc);
-        Module1.hau(&debug);
+        Module1.ReleaseDebugWorkspace(&debug);
         Assert.Equal(0, *(long*)&calc);
         Assert.Equal(0, *(long*)&debug);
 
