@@ -39,7 +39,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe bv* AssignWindow(bv* root, System.Windows.Window window)
+    internal static unsafe Window_sealed_md_* AssignWindow(Window_sealed_md_* root, System.Windows.Window window)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -53,7 +53,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseWindow(bv* root)
+    internal static unsafe void ReleaseWindow(Window_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -66,7 +66,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe bv* CreateWindowRoot(bv* root, bv* source)
+    internal static unsafe Window_sealed_md_* CreateWindowRoot(Window_sealed_md_* root, Window_sealed_md_* source)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)source));
@@ -80,7 +80,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe bv* CreateWindowRoot(bv* root)
+    internal static unsafe Window_sealed_md_* CreateWindowRoot(Window_sealed_md_* root)
     {
         
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -98,7 +98,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe System.Windows.Window GetWindow(bv* root)
+    internal static unsafe System.Windows.Window GetWindow(Window_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -115,7 +115,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.Scripting.CalcDialog GetCalcDialog(cp* root)
+    internal static unsafe WindowsUI.Scripting.CalcDialog GetCalcDialog(CalcDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -126,7 +126,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.Scripting.CalcDialog ReadCalcDialog(cp* root)
+    internal static unsafe WindowsUI.Scripting.CalcDialog ReadCalcDialog(CalcDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -138,7 +138,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe cp* AssignCalcDialog(cp* root, WindowsUI.Scripting.CalcDialog dialog)
+    internal static unsafe CalcDialog_sealed_md_* AssignCalcDialog(CalcDialog_sealed_md_* root, WindowsUI.Scripting.CalcDialog dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -152,7 +152,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void ReleaseCalcDialog(cp* root)
+    internal static unsafe void ReleaseCalcDialog(CalcDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -165,7 +165,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe cp* CreateCalcDialogRoot(cp* root, cp* source)
+    internal static unsafe CalcDialog_sealed_md_* CreateCalcDialogRoot(CalcDialog_sealed_md_* root, CalcDialog_sealed_md_* source)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)source));
@@ -179,7 +179,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe cp* CreateCalcDialogRoot(cp* root)
+    internal static unsafe CalcDialog_sealed_md_* CreateCalcDialogRoot(CalcDialog_sealed_md_* root)
     {
         
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -205,7 +205,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseEditWorkspace(cu* root)
+    internal static unsafe void ReleaseEditWorkspace(EditWorkspace_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -218,7 +218,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe cu* CreateEditWorkspaceRoot(cu* root, cu* source)
+    internal static unsafe EditWorkspace_sealed_md_* CreateEditWorkspaceRoot(EditWorkspace_sealed_md_* root, EditWorkspace_sealed_md_* source)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)source));
@@ -232,7 +232,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseInteropHelper(cv* root)
+    internal static unsafe void ReleaseInteropHelper(WindowInteropHelper_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -245,7 +245,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe cv* CreateInteropHelperRoot(cv* root, cv* source)
+    internal static unsafe WindowInteropHelper_sealed_md_* CreateInteropHelperRoot(WindowInteropHelper_sealed_md_* root, WindowInteropHelper_sealed_md_* source)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)source));
@@ -259,7 +259,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe cv* CreateInteropHelperRoot(cv* root)
+    internal static unsafe WindowInteropHelper_sealed_md_* CreateInteropHelperRoot(WindowInteropHelper_sealed_md_* root)
     {
         
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -270,7 +270,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void ReleaseFMWindow(cw* root)
+    internal static unsafe void ReleaseFMWindow(FMWindow_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -283,7 +283,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe cw* CreateFMWindowRoot(cw* root, cw* source)
+    internal static unsafe FMWindow_sealed_md_* CreateFMWindowRoot(FMWindow_sealed_md_* root, FMWindow_sealed_md_* source)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)source));
@@ -297,7 +297,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe cw* CreateFMWindowRoot(cw* root)
+    internal static unsafe FMWindow_sealed_md_* CreateFMWindowRoot(FMWindow_sealed_md_* root)
     {
         
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -342,7 +342,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.Scripting.EditWorkspace GetEditWorkspace(cu* root)
+    internal static unsafe WindowsUI.Scripting.EditWorkspace GetEditWorkspace(EditWorkspace_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -353,7 +353,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe System.Windows.Interop.WindowInteropHelper GetInteropHelper(cv* root)
+    internal static unsafe System.Windows.Interop.WindowInteropHelper GetInteropHelper(WindowInteropHelper_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -364,7 +364,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.FMWindow GetFMWindow(cw* root)
+    internal static unsafe WindowsUI.FMWindow GetFMWindow(FMWindow_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -392,7 +392,7 @@ internal partial class Module1
     }
     
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.ButtonBarSetupUI GetButtonBarSetupUI(dk* root)
+    internal static unsafe WindowsUI.ButtonBarSetupUI GetButtonBarSetupUI(ButtonBarSetupUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -404,7 +404,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseButtonBarSetupUI(dk* root)
+    internal static unsafe void ReleaseButtonBarSetupUI(ButtonBarSetupUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -417,7 +417,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.ButtonSetupUI GetButtonSetupUI(dl* root)
+    internal static unsafe WindowsUI.ButtonSetupUI GetButtonSetupUI(ButtonSetupUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -429,7 +429,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void ReleaseButtonSetupUI(dl* root)
+    internal static unsafe void ReleaseButtonSetupUI(ButtonSetupUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -442,7 +442,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe ManagedSegmentsInteropController GetSegmentsController(dm* root)
+    internal static unsafe ManagedSegmentsInteropController GetSegmentsController(ManagedSegmentsInteropController_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -454,7 +454,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void ReleaseSegmentsController(dm* root)
+    internal static unsafe void ReleaseSegmentsController(ManagedSegmentsInteropController_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -467,7 +467,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.IManagedHUDNotificationSubject GetHudSubject(dn* root)
+    internal static unsafe WindowsUI.IManagedHUDNotificationSubject GetHudSubject(IManagedHUDNotificationSubject_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -478,7 +478,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.IManagedHUDNotificationSubject ReadHudSubject(dn* root)
+    internal static unsafe WindowsUI.IManagedHUDNotificationSubject ReadHudSubject(IManagedHUDNotificationSubject_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -490,7 +490,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe dn* AssignHudSubject(dn* root, WindowsUI.IManagedHUDNotificationSubject subject)
+    internal static unsafe IManagedHUDNotificationSubject_sealed_md_* AssignHudSubject(IManagedHUDNotificationSubject_sealed_md_* root, WindowsUI.IManagedHUDNotificationSubject subject)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -504,7 +504,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseHudSubject(dn* root)
+    internal static unsafe void ReleaseHudSubject(IManagedHUDNotificationSubject_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -518,7 +518,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe dn* CreateHudSubjectRoot(dn* root)
+    internal static unsafe IManagedHUDNotificationSubject_sealed_md_* CreateHudSubjectRoot(IManagedHUDNotificationSubject_sealed_md_* root)
     {
 
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -537,7 +537,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe cw* AssignFMWindow(cw* root, WindowsUI.FMWindow window)
+    internal static unsafe FMWindow_sealed_md_* AssignFMWindow(FMWindow_sealed_md_* root, WindowsUI.FMWindow window)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -554,7 +554,7 @@ internal partial class Module1
     }
     
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.BasicAccountAdminUI GetAccountAdminUI(dz* root)
+    internal static unsafe WindowsUI.BasicAccountAdminUI GetAccountAdminUI(BasicAccountAdminUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -565,7 +565,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.BasicAccountAdminUI ReadAccountAdminUI(dz* root)
+    internal static unsafe WindowsUI.BasicAccountAdminUI ReadAccountAdminUI(BasicAccountAdminUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -577,7 +577,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe dz* AssignAccountAdminUI(dz* root, WindowsUI.BasicAccountAdminUI dialog)
+    internal static unsafe BasicAccountAdminUI_sealed_md_* AssignAccountAdminUI(BasicAccountAdminUI_sealed_md_* root, WindowsUI.BasicAccountAdminUI dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -591,7 +591,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseAccountAdminUI(dz* root)
+    internal static unsafe void ReleaseAccountAdminUI(BasicAccountAdminUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -604,7 +604,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe dz* CreateAccountAdminUIRoot(dz* root, dz* source)
+    internal static unsafe BasicAccountAdminUI_sealed_md_* CreateAccountAdminUIRoot(BasicAccountAdminUI_sealed_md_* root, BasicAccountAdminUI_sealed_md_* source)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)source));
@@ -633,7 +633,7 @@ internal partial class Module1
     }
     
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.ChangeFolderDlg GetChangeFolderDlg(ea* root)
+    internal static unsafe WindowsUI.ChangeFolderDlg GetChangeFolderDlg(ChangeFolderDlg_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -645,7 +645,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe ea* AssignChangeFolderDlg(ea* root, WindowsUI.ChangeFolderDlg dialog)
+    internal static unsafe ChangeFolderDlg_sealed_md_* AssignChangeFolderDlg(ChangeFolderDlg_sealed_md_* root, WindowsUI.ChangeFolderDlg dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -659,7 +659,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseChangeFolderDlg(ea* root)
+    internal static unsafe void ReleaseChangeFolderDlg(ChangeFolderDlg_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -673,7 +673,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe ea* CreateChangeFolderDlgRoot(ea* root)
+    internal static unsafe ChangeFolderDlg_sealed_md_* CreateChangeFolderDlgRoot(ChangeFolderDlg_sealed_md_* root)
     {
 
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -683,7 +683,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe System.Windows.Interop.HwndSource GetHwndSource(ec* root)
+    internal static unsafe System.Windows.Interop.HwndSource GetHwndSource(HwndSource_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -716,7 +716,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.ConcurrentLoginUI GetConcurrentLoginUI(eh* root)
+    internal static unsafe WindowsUI.ConcurrentLoginUI GetConcurrentLoginUI(ConcurrentLoginUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -727,7 +727,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.ConcurrentLoginUI ReadConcurrentLoginUI(eh* root)
+    internal static unsafe WindowsUI.ConcurrentLoginUI ReadConcurrentLoginUI(ConcurrentLoginUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -739,7 +739,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe eh* AssignConcurrentLoginUI(eh* root, WindowsUI.ConcurrentLoginUI dialog)
+    internal static unsafe ConcurrentLoginUI_sealed_md_* AssignConcurrentLoginUI(ConcurrentLoginUI_sealed_md_* root, WindowsUI.ConcurrentLoginUI dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -753,7 +753,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseConcurrentLoginUI(eh* root)
+    internal static unsafe void ReleaseConcurrentLoginUI(ConcurrentLoginUI_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -766,7 +766,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe eh* CreateConcurrentLoginUIRoot(eh* root, eh* source)
+    internal static unsafe ConcurrentLoginUI_sealed_md_* CreateConcurrentLoginUIRoot(ConcurrentLoginUI_sealed_md_* root, ConcurrentLoginUI_sealed_md_* source)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)source));
@@ -863,7 +863,7 @@ internal partial class Module1
     }
     
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.WPFSignatureOptionsDialog GetSignatureDialog(el* root)
+    internal static unsafe WindowsUI.WPFSignatureOptionsDialog GetSignatureDialog(WPFSignatureOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -875,7 +875,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     internal static unsafe WindowsUI.WPFSignatureOptionsDialog
-    ReadSignatureDialog(el* root)
+    ReadSignatureDialog(WPFSignatureOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -887,7 +887,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe el* AssignSignatureDialog(el* root, WindowsUI.WPFSignatureOptionsDialog dialog)
+    internal static unsafe WPFSignatureOptionsDialog_sealed_md_* AssignSignatureDialog(WPFSignatureOptionsDialog_sealed_md_* root, WindowsUI.WPFSignatureOptionsDialog dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -901,7 +901,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseSignatureDialog(el* root)
+    internal static unsafe void ReleaseSignatureDialog(WPFSignatureOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -915,7 +915,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe el* CreateSignatureDialogRoot(el* root)
+    internal static unsafe WPFSignatureOptionsDialog_sealed_md_* CreateSignatureDialogRoot(WPFSignatureOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -925,7 +925,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.WPFBarCodeOptionsDialog GetBarCodeDialog(em* root)
+    internal static unsafe WindowsUI.WPFBarCodeOptionsDialog GetBarCodeDialog(WPFBarCodeOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -936,7 +936,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WindowsUI.WPFBarCodeOptionsDialog ReadBarCodeDialog(em* root)
+    internal static unsafe WindowsUI.WPFBarCodeOptionsDialog ReadBarCodeDialog(WPFBarCodeOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -948,7 +948,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe em* AssignBarCodeDialog(em* root, WindowsUI.WPFBarCodeOptionsDialog dialog)
+    internal static unsafe WPFBarCodeOptionsDialog_sealed_md_* AssignBarCodeDialog(WPFBarCodeOptionsDialog_sealed_md_* root, WindowsUI.WPFBarCodeOptionsDialog dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -962,7 +962,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseBarCodeDialog(em* root)
+    internal static unsafe void ReleaseBarCodeDialog(WPFBarCodeOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -976,7 +976,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe em* CreateBarCodeDialogRoot(em* root)
+    internal static unsafe WPFBarCodeOptionsDialog_sealed_md_* CreateBarCodeDialogRoot(WPFBarCodeOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -987,7 +987,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     internal static unsafe WindowsUI.WPFMicrophoneOptionsDialog
-    GetMicrophoneDialog(en* root)
+    GetMicrophoneDialog(WPFMicrophoneOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -999,7 +999,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     internal static unsafe WindowsUI.WPFMicrophoneOptionsDialog
-    ReadMicrophoneDialog(en* root)
+    ReadMicrophoneDialog(WPFMicrophoneOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1011,7 +1011,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe en* AssignMicrophoneDialog(en* root, WindowsUI.WPFMicrophoneOptionsDialog dialog)
+    internal static unsafe WPFMicrophoneOptionsDialog_sealed_md_* AssignMicrophoneDialog(WPFMicrophoneOptionsDialog_sealed_md_* root, WindowsUI.WPFMicrophoneOptionsDialog dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1025,7 +1025,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseMicrophoneDialog(en* root)
+    internal static unsafe void ReleaseMicrophoneDialog(WPFMicrophoneOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1039,7 +1039,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe en* CreateMicrophoneDialogRoot(en* root)
+    internal static unsafe WPFMicrophoneOptionsDialog_sealed_md_* CreateMicrophoneDialogRoot(WPFMicrophoneOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -1050,7 +1050,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     internal static unsafe WindowsUI.WPFCameraVideoOptionsDialog
-    GetCameraVideoDialog(eo* root)
+    GetCameraVideoDialog(WPFCameraVideoOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1062,7 +1062,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     internal static unsafe WindowsUI.WPFCameraVideoOptionsDialog
-    ReadCameraVideoDialog(eo* root)
+    ReadCameraVideoDialog(WPFCameraVideoOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1074,7 +1074,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe eo* AssignCameraVideoDialog(eo* root, WindowsUI.WPFCameraVideoOptionsDialog dialog)
+    internal static unsafe WPFCameraVideoOptionsDialog_sealed_md_* AssignCameraVideoDialog(WPFCameraVideoOptionsDialog_sealed_md_* root, WindowsUI.WPFCameraVideoOptionsDialog dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1088,7 +1088,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseCameraVideoDialog(eo* root)
+    internal static unsafe void ReleaseCameraVideoDialog(WPFCameraVideoOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1102,7 +1102,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe eo* CreateCameraVideoDialogRoot(eo* root)
+    internal static unsafe WPFCameraVideoOptionsDialog_sealed_md_* CreateCameraVideoDialogRoot(WPFCameraVideoOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);
@@ -1113,7 +1113,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     internal static unsafe WindowsUI.WPFCameraStillOptionsDialog
-    GetCameraStillDialog(ep* root)
+    GetCameraStillDialog(WPFCameraStillOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1125,7 +1125,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     internal static unsafe WindowsUI.WPFCameraStillOptionsDialog
-    ReadCameraStillDialog(ep* root)
+    ReadCameraStillDialog(WPFCameraStillOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1137,7 +1137,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe ep* AssignCameraStillDialog(ep* root, WindowsUI.WPFCameraStillOptionsDialog dialog)
+    internal static unsafe WPFCameraStillOptionsDialog_sealed_md_* AssignCameraStillDialog(WPFCameraStillOptionsDialog_sealed_md_* root, WindowsUI.WPFCameraStillOptionsDialog dialog)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1151,7 +1151,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ReleaseCameraStillDialog(ep* root)
+    internal static unsafe void ReleaseCameraStillDialog(WPFCameraStillOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = new IntPtr(*((long*)root));
@@ -1165,7 +1165,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe ep* CreateCameraStillDialogRoot(ep* root)
+    internal static unsafe WPFCameraStillOptionsDialog_sealed_md_* CreateCameraStillDialogRoot(WPFCameraStillOptionsDialog_sealed_md_* root)
     {
 
         IntPtr handlePtr = (IntPtr)GCHandle.Alloc(null);

@@ -8,42 +8,37 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 // GCHandle roots: the handle's value sits at offset 0.
-internal struct bv { long handle; }
-internal struct cp { long handle; }
-internal struct cu { long handle; }
-internal struct cv { long handle; }
-internal struct cw { long handle; }
-internal struct dk { long handle; }
-internal struct dl { long handle; }
-internal struct dm { long handle; }
-internal struct dn { long handle; }
-internal struct dz { long handle; }
-internal struct ea { long handle; }
-internal struct ec { long handle; }
-internal struct eh { long handle; }
-internal struct el { long handle; }
-internal struct em { long handle; }
-internal struct en { long handle; }
-internal struct eo { long handle; }
-internal struct ep { long handle; }
+internal struct BasicAccountAdminUI_sealed_md_ { long handle; }
+internal struct ButtonBarSetupUI_sealed_md_ { long handle; }
+internal struct ButtonSetupUI_sealed_md_ { long handle; }
+internal struct CalcDialog_sealed_md_ { long handle; }
+internal struct ChangeFolderDlg_sealed_md_ { long handle; }
+internal struct ConcurrentLoginUI_sealed_md_ { long handle; }
 internal struct DebugWorkspace_sealed_md_ { long handle; }
 internal struct DotControlSetupInterop_sealed_md_ { long handle; }
 internal struct EARNewPasswordUI_sealed_md_ { long handle; }
 internal struct EAROpenUI_sealed_md_ { long handle; }
 internal struct EditWorkspace_sealed_md_ { long handle; }
-internal struct FMWindow_sealed_md_ { long handle; }
 internal struct FieldPicker_sealed_md_ { long handle; }
+internal struct FMWindow_sealed_md_ { long handle; }
 internal struct HostedTagAlertUI_sealed_md_ { long handle; }
 internal struct HwndSource_sealed_md_ { long handle; }
 internal struct ILayoutObjectTreeModel_sealed_md_ { long handle; }
+internal struct IManagedHUDNotificationSubject_sealed_md_ { long handle; }
 internal struct LayoutBuilderUI_sealed_md_ { long handle; }
 internal struct LayoutObjectTreeWPFWindow_sealed_md_ { long handle; }
+internal struct ManagedSegmentsInteropController_sealed_md_ { long handle; }
 internal struct ManageLayouts_sealed_md_ { long handle; }
 internal struct Preferences_sealed_md_ { long handle; }
 internal struct ServerUploadUI_sealed_md_ { long handle; }
 internal struct SolutionLaunchCenterUI_sealed_md_ { long handle; }
-internal struct WindowInteropHelper_sealed_md_ { long handle; }
 internal struct Window_sealed_md_ { long handle; }
+internal struct WindowInteropHelper_sealed_md_ { long handle; }
+internal struct WPFBarCodeOptionsDialog_sealed_md_ { long handle; }
+internal struct WPFCameraStillOptionsDialog_sealed_md_ { long handle; }
+internal struct WPFCameraVideoOptionsDialog_sealed_md_ { long handle; }
+internal struct WPFMicrophoneOptionsDialog_sealed_md_ { long handle; }
+internal struct WPFSignatureOptionsDialog_sealed_md_ { long handle; }
 
 namespace msclr.interop.details { internal struct bw { long handle; } }
 

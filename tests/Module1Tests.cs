@@ -106,7 +106,7 @@ public unsafe class Module1Tests
     [Fact]
     public void CreatedRootsHoldAnEmptyHandle()
     {
-        cp calc;
+        CalcDialog_sealed_md_ calc;
         DebugWorkspace_sealed_md_ debug;
         Module1.CreateCalcDialogRoot(&calc);
         Module1.CreateDebugWorkspaceRoot(&debug);
@@ -120,7 +120,7 @@ public unsafe class Module1Tests
     [Fact]
     public void AssignedRootsGiveBackTheSameObject()
     {
-        cp calc;
+        CalcDialog_sealed_md_ calc;
         DebugWorkspace_sealed_md_ debug;
         var dialog = new CalcDialog();
         var workspace = new DebugWorkspace();
@@ -136,7 +136,7 @@ public unsafe class Module1Tests
     [Fact]
     public void CopiedRootsGetANewHandleToTheSameObject()
     {
-        cp calc, calcCopy;
+        CalcDialog_sealed_md_ calc, calcCopy;
         DebugWorkspace_sealed_md_ debug, debugCopy;
         var dialog = new CalcDialog();
         var workspace = new DebugWorkspace();
@@ -152,7 +152,7 @@ public unsafe class Module1Tests
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static WeakReference[] AssignNewObjects(cp* calc, DebugWorkspace_sealed_md_* debug)
+    private static WeakReference[] AssignNewObjects(CalcDialog_sealed_md_* calc, DebugWorkspace_sealed_md_* debug)
     {
         var dialog = new CalcDialog();
         var workspace = new DebugWorkspace();
@@ -164,7 +164,7 @@ public unsafe class Module1Tests
     [Fact]
     public void ReleasedRootsFreeTheirHandleAndAreZeroed()
     {
-        cp calc;
+        CalcDialog_sealed_md_ calc;
         DebugWorkspace_sealed_md_ debug;
         WeakReference[] targets = AssignNewObjects(&calc, &debug);
 
