@@ -15,9 +15,9 @@ internal class EditWorkspaceManagedModel : WindowsUI.Scripting.IEditWorkspaceMan
 	}
 
 	/// <summary>
-	/// Both handles go straight to Module1.gup as native HWND pointers; the stored model pointer
-	/// plays no part in this call.
+	/// Both handles go straight to NativeMethods.CPPClosingWindow as native HWND pointers; the stored
+	/// model pointer plays no part in this call.
 	/// </summary>
-	public virtual unsafe void ClosingWindow(IntPtr hwnd, IntPtr hwndToFocus)  { Module1.gup((HWND__*)hwnd.ToPointer(), (HWND__*)hwndToFocus.ToPointer()); }
+	public virtual unsafe void ClosingWindow(IntPtr hwnd, IntPtr hwndToFocus)  { NativeMethods.CPPClosingWindow((HWND__*)hwnd.ToPointer(), (HWND__*)hwndToFocus.ToPointer()); }
 	private unsafe IEditWorkspaceModel* m_pEditWorkspaceMixedModel;
 }

@@ -21,25 +21,25 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 	{
 		// Unlike the other getters, the native read takes no model argument; the pointer check
 		// only decides whether it is called at all.
-		get { return (mCppModel == null ? false : Module1.imv()); }
+		get { return (mCppModel == null ? false : Module1.GetShowActionOption()); }
 		set 
 		{
 			if (mCppModel == null)
 				return;
-			Module1.imu(value);
+			Module1.SetShowActionOption(value);
 			OnPropertyChanged("ShowActionOption"); }
 	}
 
 	public unsafe BorderType BorderStyle
 	{
 		get { 
-			return (BorderType)((mCppModel != null ? Module1.ils(mCppModel) : 0)); }
+			return (BorderType)((mCppModel != null ? Module1.GetBorderStyle(mCppModel) : 0)); }
 		set 
 		{
 			if (mCppModel == null)
 				return;
 			ClientUI_ButtonBar.ButtonModel* cppModel = mCppModel;
-			Module1.ilt(cppModel, (int)value);
+			Module1.SetBorderStyle(cppModel, (int)value);
 			OnPropertyChanged("BorderStyle");
 		}
 	}
@@ -49,7 +49,7 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 		get { 
 			// With no model, CONSTANT_LABEL is returned, which makes ButtonHasGlyph false and
 			// ButtonHasLabel true.
-			return (mCppModel != null ? (WindowsUI.GlyphPosition)Module1.imt(mCppModel) : WindowsUI.GlyphPosition.CONSTANT_LABEL); }
+			return (mCppModel != null ? (WindowsUI.GlyphPosition)Module1.GetGlyphPosition(mCppModel) : WindowsUI.GlyphPosition.CONSTANT_LABEL); }
 	}
 
 	public bool ButtonHasGlyph
@@ -67,39 +67,39 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 	public unsafe int GlyphSize
 	{
 		// Defaults to 8 when disconnected.
-		get { return ((mCppModel != null ? Module1.imr(mCppModel) : 8)); }
+		get { return ((mCppModel != null ? Module1.GetGlyphSize(mCppModel) : 8)); }
 	}
 
 	public unsafe bool IsRealButton
 	{
-		get { return ((mCppModel != null ? Module1.imq(mCppModel) : false)); }
+		get { return ((mCppModel != null ? Module1.GetIsRealButton(mCppModel) : false)); }
 	}
 
 	public unsafe bool IsPopoverButton
 	{
-		get { return ((mCppModel != null ? Module1.imp(mCppModel) : false)); }
+		get { return ((mCppModel != null ? Module1.GetIsPopoverButton(mCppModel) : false)); }
 	}
 
 	public unsafe bool HasHandoverCursor
 	{
-		get { return ((mCppModel != null && Module1.imo(mCppModel)) ? true : false); }
+		get { return ((mCppModel != null && Module1.GetHasHandoverCursor(mCppModel)) ? true : false); }
 		// Unlike the other setters, this one raises no PropertyChanged.
 		set
 		{
 			if (mCppModel != null)
 			{
-				Module1.imn(mCppModel, value);
+				Module1.SetHasHandoverCursor(mCppModel, value);
 			}
 		}
 	}
 	public unsafe bool HasAction
 	{
-		get { return ((mCppModel != null && Module1.imm(mCppModel)) ? true : false); }
+		get { return ((mCppModel != null && Module1.GetHasAction(mCppModel)) ? true : false); }
 	}
 
 	public unsafe bool HasPerformScript
 	{
-		get { return ((mCppModel != null && Module1.iml(mCppModel)) ? true : false); }
+		get { return ((mCppModel != null && Module1.GetHasPerformScript(mCppModel)) ? true : false); }
 	}
 
 	public WindowsUI.IButtonCalcValidationWrapper CalcValidationModel
@@ -134,7 +134,7 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 			OnPropertyChanged("ButtonHasLabel");
 		}
 		PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));}
-	public virtual unsafe void ClosingWindow(IntPtr hwnd, IntPtr hwndToFocus) { Module1.gup((HWND__*)hwnd.ToPointer(), (HWND__*)hwndToFocus.ToPointer()); } 
+	public virtual unsafe void ClosingWindow(IntPtr hwnd, IntPtr hwndToFocus) { NativeMethods.CPPClosingWindow((HWND__*)hwnd.ToPointer(), (HWND__*)hwndToFocus.ToPointer()); } 
 
 	public virtual void WindowActivated() { } 
 

@@ -18,14 +18,14 @@ internal class ManagedPopoverInteropModel : WindowsUI.IManagedPopoverModel, INot
 	{
 		get { 
 			// A disconnected model reports EDGE_BOTTOM.
-			return (mCppModel != null ? (WindowsUI.PopoverEdge)Module1.imk(mCppModel) : PopoverEdge.EDGE_BOTTOM); }
+			return (mCppModel != null ? (WindowsUI.PopoverEdge)Module1.GetEdgeDirection(mCppModel) : PopoverEdge.EDGE_BOTTOM); }
 
 		set 
 		{
 			if (mCppModel == null)
 				return;
 			ClientUI_ButtonBar.PopoverModel* cppModel = mCppModel;
-			Module1.imj(cppModel, (int)value);
+			Module1.SetEdgeDirection(cppModel, (int)value);
 			OnPropertyChanged("EdgeDirection");
 		}
 	}
@@ -34,13 +34,13 @@ internal class ManagedPopoverInteropModel : WindowsUI.IManagedPopoverModel, INot
 	{
 		get { 
 			// False when disconnected.
-			return ((mCppModel != null ? Module1.imi(mCppModel) : false)); }
+			return ((mCppModel != null ? Module1.GetShowTitleBar(mCppModel) : false)); }
 		set 
 		{
 			if (mCppModel == null)
 				return;
 			ClientUI_ButtonBar.PopoverModel* cppModel = mCppModel;
-			Module1.imh(cppModel, value);
+			Module1.SetShowTitleBar(cppModel, value);
 			OnPropertyChanged("ShowTitleBar");
 		}
 	}

@@ -32,17 +32,17 @@ internal class ManagedSegmentsInteropModel : WindowsUI.IManagedSegmentsModel, IN
 	}
 	public unsafe int Count
 	{
-		get { return (mCppModel != null ? Module1.imd(mCppModel) : 0); }
+		get { return (mCppModel != null ? Module1.GetSegmentCount(mCppModel) : 0); }
 	}
 
 	public unsafe int CurrentIndex
 	{
-		get { return (mCppModel != null ? Module1.ime(mCppModel) : 0); }
+		get { return (mCppModel != null ? Module1.GetCurrentSegmentIndex(mCppModel) : 0); }
 	}
 
 	public unsafe bool CanAddObject
 	{
-		get { return ((mCppModel != null ? Module1.imc(mCppModel) : false)); }
+		get { return ((mCppModel != null ? Module1.GetCanAddSegment(mCppModel) : false)); }
 	}
 
 	public bool CanRemoveObject
@@ -54,7 +54,7 @@ internal class ManagedSegmentsInteropModel : WindowsUI.IManagedSegmentsModel, IN
 	{
 		// Navigation needs at least two segments: a count of 1 gives false, a count of 2 gives
 		// true.
-		get { return (mCppModel == null ? false : Module1.imd(mCppModel) > 1); }
+		get { return (mCppModel == null ? false : Module1.GetSegmentCount(mCppModel) > 1); }
 	}
 
 	public unsafe void Disconnect() { 

@@ -578,7 +578,7 @@ internal partial class Module1
 
     internal static unsafe void gxh(cull.string3_* a)
     {
-        gex(*((Int64*)a), 1, 40);
+        FreeBlock(*((Int64*)a), 1, 40);
     }
 
     #endregion
@@ -593,7 +593,7 @@ internal partial class Module1
             default: return;
 
             case 11:
-                gyq(a, canInteract);
+                SetCanInteract(a, canInteract);
                 break;
         }
     }
@@ -820,7 +820,7 @@ internal partial class Module1
 
 
     #region ScriptingInteropWindow
-    internal static unsafe long GetScriptingEventHandler(ScriptingInteropWindow* a) => guu((InteropWindow*)a);
+    internal static unsafe long GetScriptingEventHandler(ScriptingInteropWindow* a) => GetWindowEventHandler((InteropWindow*)a);
     #endregion
 
 

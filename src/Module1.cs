@@ -93,7 +93,7 @@ internal partial class Module1
     root)
     {
 
-        ill((void*)*((long*)root));
+        FreeNativeBuffer((void*)*((long*)root));
         
     }
 
@@ -111,7 +111,7 @@ internal partial class Module1
     internal static unsafe long GetCalcEventHandler(CalcInteropWindow* window)
     {
         
-        return guu((InteropWindow*)window);
+        return GetWindowEventHandler((InteropWindow*)window);
     }
 
     [SecuritySafeCritical]
@@ -330,7 +330,7 @@ internal partial class Module1
     internal static unsafe void DestroyVector(std.bs* vector)
     {
 
-        ghy(vector);
+        FreeVectorElements(vector);
 
     }
 

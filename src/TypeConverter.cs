@@ -10,9 +10,9 @@ internal class TypeConverter
 {
 	public static unsafe String ConvertFromUnistring(Draco.unistring* unis)
 	{
-		// A null character pointer from Module1.iom yields null rather than an empty string;
-		// otherwise characters are read up to the terminating null.
-		ushort* str = Module1.iom((std.NativeValueBuffer*)unis);
+		// A null character pointer from Module1.GetStringChars yields null rather than an empty
+		// string; otherwise characters are read up to the terminating null.
+		ushort* str = Module1.GetStringChars((std.NativeValueBuffer*)unis);
 		return str == null ? null : (new String((char*)str));
 	}
 

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the host application's native routines, which the wrappers in src/ call through
- * NativeMethods and through the short-named Module1 routines. Each one does what its name says to
+ * NativeMethods and through the Module1 routines in this file. Each one does what its name says to
  * the plain fields of the stand-in native objects in NativeTypes.cs. Native strings are
  * null-terminated UTF-16 buffers in HGlobal memory whose address sits at offset 0 of a
  * Draco.unistring or std.NativeValueBuffer, as msclr.interop.UnicodeStringMarshaler writes them.
@@ -102,69 +102,68 @@ internal partial class Module1
 {
     #region Windows
 
-    internal static unsafe void gup(HWND__* hwnd, HWND__* hwndToFocus) => NativeMethods.CPPClosingWindow(hwnd, hwndToFocus);
-    internal static unsafe long guu(InteropWindow* window) => window->mEventHandler;
-    internal static unsafe void gyq(ManageLayoutsWindow* window, bool canInteract) => window->mCanInteract = canInteract;
+    internal static unsafe long GetWindowEventHandler(InteropWindow* window) => window->mEventHandler;
+    internal static unsafe void SetCanInteract(ManageLayoutsWindow* window, bool canInteract) => window->mCanInteract = canInteract;
 
     #endregion
 
     #region Segmented bar, button and popover
 
-    internal static unsafe int imd(ClientUI_ButtonBar.SegmentedBarModel* model) => model->mCount;
-    internal static unsafe int ime(ClientUI_ButtonBar.SegmentedBarModel* model) => model->mCurrentIndex;
-    internal static unsafe bool imc(ClientUI_ButtonBar.SegmentedBarModel* model) => model->mCanAddObject;
+    internal static unsafe int GetSegmentCount(ClientUI_ButtonBar.SegmentedBarModel* model) => model->mCount;
+    internal static unsafe int GetCurrentSegmentIndex(ClientUI_ButtonBar.SegmentedBarModel* model) => model->mCurrentIndex;
+    internal static unsafe bool GetCanAddSegment(ClientUI_ButtonBar.SegmentedBarModel* model) => model->mCanAddObject;
 
-    internal static unsafe int ils(ClientUI_ButtonBar.ButtonModel* model) => model->mBorderStyle;
-    internal static unsafe void ilt(ClientUI_ButtonBar.ButtonModel* model, int style) => model->mBorderStyle = style;
-    internal static unsafe int imt(ClientUI_ButtonBar.ButtonModel* model) => model->mGlyphPosition;
-    internal static unsafe int imr(ClientUI_ButtonBar.ButtonModel* model) => model->mGlyphSize;
-    internal static unsafe bool imq(ClientUI_ButtonBar.ButtonModel* model) => model->mRealButton;
-    internal static unsafe bool imp(ClientUI_ButtonBar.ButtonModel* model) => model->mPopoverButton;
-    internal static unsafe bool imo(ClientUI_ButtonBar.ButtonModel* model) => model->mHandoverCursor;
-    internal static unsafe void imn(ClientUI_ButtonBar.ButtonModel* model, bool handover) => model->mHandoverCursor = handover;
-    internal static unsafe bool imm(ClientUI_ButtonBar.ButtonModel* model) => model->mHasAction;
-    internal static unsafe bool iml(ClientUI_ButtonBar.ButtonModel* model) => model->mHasPerformScript;
+    internal static unsafe int GetBorderStyle(ClientUI_ButtonBar.ButtonModel* model) => model->mBorderStyle;
+    internal static unsafe void SetBorderStyle(ClientUI_ButtonBar.ButtonModel* model, int style) => model->mBorderStyle = style;
+    internal static unsafe int GetGlyphPosition(ClientUI_ButtonBar.ButtonModel* model) => model->mGlyphPosition;
+    internal static unsafe int GetGlyphSize(ClientUI_ButtonBar.ButtonModel* model) => model->mGlyphSize;
+    internal static unsafe bool GetIsRealButton(ClientUI_ButtonBar.ButtonModel* model) => model->mRealButton;
+    internal static unsafe bool GetIsPopoverButton(ClientUI_ButtonBar.ButtonModel* model) => model->mPopoverButton;
+    internal static unsafe bool GetHasHandoverCursor(ClientUI_ButtonBar.ButtonModel* model) => model->mHandoverCursor;
+    internal static unsafe void SetHasHandoverCursor(ClientUI_ButtonBar.ButtonModel* model, bool handover) => model->mHandoverCursor = handover;
+    internal static unsafe bool GetHasAction(ClientUI_ButtonBar.ButtonModel* model) => model->mHasAction;
+    internal static unsafe bool GetHasPerformScript(ClientUI_ButtonBar.ButtonModel* model) => model->mHasPerformScript;
 
     // The show-action option is one setting for the whole host.
     internal static bool sShowActionOption;
-    internal static bool imv() => sShowActionOption;
-    internal static void imu(bool show) => sShowActionOption = show;
+    internal static bool GetShowActionOption() => sShowActionOption;
+    internal static void SetShowActionOption(bool show) => sShowActionOption = show;
 
-    internal static unsafe int imk(ClientUI_ButtonBar.PopoverModel* model) => model->mEdge;
-    internal static unsafe void imj(ClientUI_ButtonBar.PopoverModel* model, int edge) => model->mEdge = edge;
-    internal static unsafe bool imi(ClientUI_ButtonBar.PopoverModel* model) => model->mShowTitleBar;
-    internal static unsafe void imh(ClientUI_ButtonBar.PopoverModel* model, bool show) => model->mShowTitleBar = show;
+    internal static unsafe int GetEdgeDirection(ClientUI_ButtonBar.PopoverModel* model) => model->mEdge;
+    internal static unsafe void SetEdgeDirection(ClientUI_ButtonBar.PopoverModel* model, int edge) => model->mEdge = edge;
+    internal static unsafe bool GetShowTitleBar(ClientUI_ButtonBar.PopoverModel* model) => model->mShowTitleBar;
+    internal static unsafe void SetShowTitleBar(ClientUI_ButtonBar.PopoverModel* model, bool show) => model->mShowTitleBar = show;
 
     #endregion
 
     #region Native strings and memory
 
-    internal static unsafe ushort* iom(std.NativeValueBuffer* value) => (ushort*)*(long*)value;
+    internal static unsafe ushort* GetStringChars(std.NativeValueBuffer* value) => (ushort*)*(long*)value;
 
-    internal static unsafe void ilo(std.NativeValueBuffer* destination, std.NativeValueBuffer* source)
+    internal static unsafe void CopyString(std.NativeValueBuffer* destination, std.NativeValueBuffer* source)
     {
-        ushort* text = iom(source);
+        ushort* text = GetStringChars(source);
         *(long*)destination = text == null ? 0 : Marshal.StringToHGlobalUni(new string((char*)text)).ToInt64();
     }
 
-    internal static unsafe void iln(std.NativeValueBuffer* target)
+    internal static unsafe void DestroyString(std.NativeValueBuffer* target)
     {
-        ill(iom(target));
+        FreeNativeBuffer(GetStringChars(target));
         *(long*)target = 0;
     }
 
-    internal static unsafe void ilq(Draco.unistring* destination, Draco.unistring* source) =>
-        ilo((std.NativeValueBuffer*)destination, (std.NativeValueBuffer*)source);
+    internal static unsafe void CopyUnistring(Draco.unistring* destination, Draco.unistring* source) =>
+        CopyString((std.NativeValueBuffer*)destination, (std.NativeValueBuffer*)source);
 
-    internal static unsafe void ilm(Draco.unistring* target) => iln((std.NativeValueBuffer*)target);
+    internal static unsafe void DestroyUnistring(Draco.unistring* target) => DestroyString((std.NativeValueBuffer*)target);
 
-    internal static unsafe void ill(void* buffer) => Marshal.FreeHGlobal((IntPtr)buffer);
+    internal static unsafe void FreeNativeBuffer(void* buffer) => Marshal.FreeHGlobal((IntPtr)buffer);
 
-    internal static void gex(long block, int count, int size) => Marshal.FreeHGlobal((IntPtr)block);
+    internal static void FreeBlock(long block, int count, int size) => Marshal.FreeHGlobal((IntPtr)block);
 
-    internal static unsafe void ghy(std.bs* vector)
+    internal static unsafe void FreeVectorElements(std.bs* vector)
     {
-        gex(vector->mFirst, 0, 32);
+        FreeBlock(vector->mFirst, 0, 32);
         vector->mFirst = 0;
     }
 

@@ -87,7 +87,7 @@ public unsafe class NativeStringTests
             Draco.unistring.CopyFrom(&copy, &source);
         Assert.Equal("segment", TypeConverter.ConvertFromUnistring(&copy));
 
-        long* text = (long*)Module1.iom((std.NativeValueBuffer*)&copy);
+        long* text = (long*)Module1.GetStringChars((std.NativeValueBuffer*)&copy);
         long start = *text;
         Draco.unistring.Destroy(&copy);
         Assert.Null(TypeConverter.ConvertFromUnistring(&copy));
@@ -100,12 +100,12 @@ public unsafe class NativeStringTests
         std.NativeValueBuffer source, copy;
         using (new UnicodeStringMarshaler((ushort**)&source, "value"))
             std.NativeValueBuffer.CopyFrom(&copy, &source);
-        long* text = (long*)Module1.iom(&copy);
+        long* text = (long*)Module1.GetStringChars(&copy);
         Assert.Equal("value", new string((char*)text));
 
         long start = *text;
         std.NativeValueBuffer.Destroy(&copy);
-        Assert.True(Module1.iom(&copy) == null);
+        Assert.True(Module1.GetStringChars(&copy) == null);
         Assert.NotEqual(start, *text);
     }
 

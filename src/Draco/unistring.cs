@@ -1,6 +1,6 @@
 /*
- * Mirrors the std buffer: a 32-byte opaque unistring whose copy and destroy go through Module1.ilq
- * and Module1.ilm instead of managed code.
+ * Mirrors the std buffer: a 32-byte opaque unistring whose copy and destroy go through
+ * Module1.CopyUnistring and Module1.DestroyUnistring instead of managed code.
  */
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -15,12 +15,12 @@ namespace Draco {
 
 		[SpecialName]
 		public static unsafe void CopyFrom(unistring* destination, unistring* source) {
-			Module1.ilq(destination, source);
+			Module1.CopyUnistring(destination, source);
 		}
 
 		[SpecialName]
 		public static unsafe void Destroy(unistring* target) {
-			Module1.ilm(target);
+			Module1.DestroyUnistring(target);
 		}
 	}
 

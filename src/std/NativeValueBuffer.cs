@@ -1,6 +1,6 @@
 /*
  * Declares an opaque 32-byte native value that managed code only moves by pointer, with copying
- * and destruction handed to Module1.ilo and Module1.iln.
+ * and destruction handed to Module1.CopyString and Module1.DestroyString.
  */
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -15,12 +15,12 @@ namespace std {
 
 		[SpecialName]
 		public static unsafe void CopyFrom(NativeValueBuffer* destination, NativeValueBuffer* source) {
-			Module1.ilo(destination, source);
+			Module1.CopyString(destination, source);
 		}
 
 		[SpecialName]
 		public static unsafe void Destroy(NativeValueBuffer* target) {
-			Module1.iln(target);
+			Module1.DestroyString(target);
 		}
 	}
 

@@ -1,8 +1,8 @@
 /*
  * Provides disposable holders for unmanaged memory handed to native code: a context that disposes
- * everything in its clean-up list, a holder for a native char buffer released through Module1.ill,
- * and a marshaler that copies a string into HGlobal UTF-16 memory. Each holder frees its memory
- * only when Dispose is called.
+ * everything in its clean-up list, a holder for a native char buffer released through
+ * Module1.FreeNativeBuffer, and a marshaler that copies a string into HGlobal UTF-16 memory. Each
+ * holder frees its memory only when Dispose is called.
  */
 using System;
 using System.Collections.Generic;
@@ -60,7 +60,7 @@ namespace msclr.interop {
 		}
 
 		private unsafe void FreeBuffer() {
-			Module1.ill((void*)_ptr);
+			Module1.FreeNativeBuffer((void*)_ptr);
 		}
 
 		[HandleProcessCorruptedStateExceptions]
