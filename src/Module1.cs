@@ -89,11 +89,11 @@ internal partial class Module1
         return root;
     }
 
-    internal static unsafe void ReleaseAutoRoot(msclr.interop.details.bw*
-    root)
+    internal static unsafe void DestroyCharBuffer(msclr.interop.details.char_buffer*
+    buffer)
     {
 
-        FreeNativeBuffer((void*)*((long*)root));
+        FreeNativeBuffer((void*)*((long*)buffer));
         
     }
 
@@ -306,35 +306,35 @@ internal partial class Module1
         return root;
     }
 
-    internal static unsafe void ConstructMutex(std.co* mutex)
+    internal static unsafe void ConstructMutex(std.mutex* mutex)
     {
 
         ghv(mutex);
 
     }
 
-    internal static unsafe void ConstructRecursiveMutex(std.cn* mutex)
+    internal static unsafe void ConstructRecursiveMutex(std.recursive_mutex* mutex)
     {
 
         ghw(mutex);
 
     }
 
-    internal static unsafe Draco.unistring* VectorElementAt(std.bs* vector, ulong _Pos)
+    internal static unsafe Draco.unistring* VectorElementAt(std.vector* vector, ulong _Pos)
     {
 
         return (Draco.unistring*)((long)((ulong)_Pos * 32) + *((long*)vector));
 
     }
 
-    internal static unsafe void DestroyVector(std.bs* vector)
+    internal static unsafe void DestroyVector(std.vector* vector)
     {
 
         FreeVectorElements(vector);
 
     }
 
-    internal static unsafe void ConstructBadFunctionCall(std.cz* error)
+    internal static unsafe void ConstructBadFunctionCall(std.bad_function_call* error)
     {
 
         ghz(error);

@@ -161,7 +161,7 @@ internal partial class Module1
 
     internal static void FreeBlock(long block, int count, int size) => Marshal.FreeHGlobal((IntPtr)block);
 
-    internal static unsafe void FreeVectorElements(std.bs* vector)
+    internal static unsafe void FreeVectorElements(std.vector* vector)
     {
         FreeBlock(vector->mFirst, 0, 32);
         vector->mFirst = 0;
@@ -203,9 +203,9 @@ internal partial class Module1
     #region Constructors and destructors of objects that hold nothing here
 
     internal static unsafe void gic(std.dd* fixup) { }
-    internal static unsafe void ghv(std.co* mutex) { }
-    internal static unsafe void ghw(std.cn* mutex) { }
-    internal static unsafe void ghz(std.cz* error) { }
+    internal static unsafe void ghv(std.mutex* mutex) { }
+    internal static unsafe void ghw(std.recursive_mutex* mutex) { }
+    internal static unsafe void ghz(std.bad_function_call* error) { }
     internal static unsafe void gxj(cull.string2_* value) { }
     internal static unsafe void gza(MemberClasses.AcDbAuditInfo_sealed_md_* info) { }
     internal static unsafe void hbu(EditWorkspace.EditWorkspace___Ctor__MD_* handler) { }

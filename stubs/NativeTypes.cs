@@ -40,7 +40,7 @@ internal struct WPFCameraVideoOptionsDialog_sealed_md_ { long handle; }
 internal struct WPFMicrophoneOptionsDialog_sealed_md_ { long handle; }
 internal struct WPFSignatureOptionsDialog_sealed_md_ { long handle; }
 
-namespace msclr.interop.details { internal struct bw { long handle; } }
+namespace msclr.interop.details { internal struct char_buffer { long ptr; } }
 
 namespace std
 {
@@ -49,11 +49,11 @@ namespace std
 	internal struct ad { }
 	internal struct ae { internal struct _Bxty { } }
 	// A vector: the address of its element block at offset 0, 32 bytes an element.
-	internal struct bs { internal long mFirst; }
-	internal struct cn { }
-	internal struct co { }
+	internal struct vector { internal long mFirst; }
+	internal struct recursive_mutex { }
+	internal struct mutex { }
 	internal struct ct { }
-	internal struct cz { }
+	internal struct bad_function_call { }
 	internal struct dd { }
 }
 

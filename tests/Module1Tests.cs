@@ -87,7 +87,7 @@ public unsafe class Module1Tests
     [Fact]
     public void NativeHelpersReadAndCopyNativeValues()
     {
-        var vector = new std.bs { mFirst = 0x10000 };
+        var vector = new std.vector { mFirst = 0x10000 };
         Assert.True(Module1.VectorElementAt(&vector, 3) == (Draco.unistring*)(0x10000 + 3 * 32));
 
         std.dr source;
