@@ -2,13 +2,13 @@ using WindowsUI;
 
 class IClearTagManagedSetter : IClearTagSetter
 {
-    private unsafe IClearTagNativeSetter* m_pUploadNativeSetter;
+    private unsafe IClearTagNativeSetter* m_pClearTagNativeSetter;
 
     #region Construction and disposal
 
     public unsafe IClearTagManagedSetter(IClearTagNativeSetter* setter)
     {
-        m_pUploadNativeSetter = setter;
+        m_pClearTagNativeSetter = setter;
     }
     #endregion // Construction and disposal
 }

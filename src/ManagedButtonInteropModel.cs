@@ -38,8 +38,7 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 		{
 			if (mCppModel == null)
 				return;
-			ClientUI_ButtonBar.ButtonModel* cppModel = mCppModel;
-			Module1.SetBorderStyle(cppModel, (int)value);
+			Module1.SetBorderStyle(mCppModel, (int)value);
 			OnPropertyChanged("BorderStyle");
 		}
 	}
@@ -56,12 +55,12 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 	{
 		// True for every position except CONSTANT_LABEL; for example CONSTANT_GLYPH gives true
 		// here and false for ButtonHasLabel.
-		get { return ((GlyphPosition == WindowsUI.GlyphPosition.CONSTANT_LABEL) ? false : true); } 
+		get { return (GlyphPosition != WindowsUI.GlyphPosition.CONSTANT_LABEL); } 
 	}
 
 	public bool ButtonHasLabel
 	{
-		get { return ((GlyphPosition == WindowsUI.GlyphPosition.CONSTANT_GLYPH) ? false : true); } 
+		get { return (GlyphPosition != WindowsUI.GlyphPosition.CONSTANT_GLYPH); } 
 	}
 
 	public unsafe int GlyphSize
@@ -82,7 +81,7 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 
 	public unsafe bool HasHandoverCursor
 	{
-		get { return ((mCppModel != null && Module1.GetHasHandoverCursor(mCppModel)) ? true : false); }
+		get { return (mCppModel != null && Module1.GetHasHandoverCursor(mCppModel)); }
 		// Unlike the other setters, this one raises no PropertyChanged.
 		set
 		{
@@ -94,12 +93,12 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 	}
 	public unsafe bool HasAction
 	{
-		get { return ((mCppModel != null && Module1.GetHasAction(mCppModel)) ? true : false); }
+		get { return (mCppModel != null && Module1.GetHasAction(mCppModel)); }
 	}
 
 	public unsafe bool HasPerformScript
 	{
-		get { return ((mCppModel != null && Module1.GetHasPerformScript(mCppModel)) ? true : false); }
+		get { return (mCppModel != null && Module1.GetHasPerformScript(mCppModel)); }
 	}
 
 	public WindowsUI.IButtonCalcValidationWrapper CalcValidationModel
@@ -114,7 +113,7 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 
 	public List<ScriptOptionTypeListItemModel> AvailableScriptOptionTypes
 	{
-		get { return mMangedAvailableScriptOptionTypes; }
+		get { return mManagedAvailableScriptOptionTypes; }
 	}
 
 	public unsafe void Disconnect() {
@@ -154,5 +153,5 @@ internal class ManagedButtonInteropModel : WindowsUI.IManagedButtonModel, INotif
 	private ManagedCalcPropertiesInteropModel mManagedCalcProperties;
 	private List<StepActionTypeListItemModel> mManagedAvailableStepActionTypes;
 	private unsafe ClientUI_ButtonBar.HUDContext* mCppContextHUD;
-	private List<ScriptOptionTypeListItemModel> mMangedAvailableScriptOptionTypes;
+	private List<ScriptOptionTypeListItemModel> mManagedAvailableScriptOptionTypes;
 }

@@ -1,5 +1,5 @@
 /*
- * Wraps a native error pointer; Dispose(bool) calls the partial-class method ixo whether or not
+ * Wraps a native error pointer; Dispose(bool) calls the partial-class method ReleaseNativeError whether or not
  * disposing is true, and finalization is suppressed afterwards.
  */
 using System;
@@ -18,7 +18,7 @@ internal partial class ManagedError : WindowsUI.IError, IDisposable
 	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose(bool disposing)
 	{
-		ixo();
+		ReleaseNativeError();
 	}
 
 	public void Dispose()
@@ -28,7 +28,7 @@ internal partial class ManagedError : WindowsUI.IError, IDisposable
 	}
 
 	// Hands the native error back to the host once.
-	private unsafe void ixo()
+	private unsafe void ReleaseNativeError()
 	{
 		if (m_pError != null)
 		{

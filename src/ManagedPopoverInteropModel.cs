@@ -24,8 +24,7 @@ internal class ManagedPopoverInteropModel : WindowsUI.IManagedPopoverModel, INot
 		{
 			if (mCppModel == null)
 				return;
-			ClientUI_ButtonBar.PopoverModel* cppModel = mCppModel;
-			Module1.SetEdgeDirection(cppModel, (int)value);
+			Module1.SetEdgeDirection(mCppModel, (int)value);
 			OnPropertyChanged("EdgeDirection");
 		}
 	}
@@ -39,8 +38,7 @@ internal class ManagedPopoverInteropModel : WindowsUI.IManagedPopoverModel, INot
 		{
 			if (mCppModel == null)
 				return;
-			ClientUI_ButtonBar.PopoverModel* cppModel = mCppModel;
-			Module1.SetShowTitleBar(cppModel, value);
+			Module1.SetShowTitleBar(mCppModel, value);
 			OnPropertyChanged("ShowTitleBar");
 		}
 	}

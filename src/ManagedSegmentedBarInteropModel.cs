@@ -73,11 +73,11 @@ class ManagedSegmentedBarInteropModel : IManagedSegmentedBarModel, INotifyProper
     #region PropertyChanged Event
 
     public virtual event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-    protected virtual void raise_PropertyChanged(Object value0, PropertyChangedEventArgs value1)
+    protected virtual void raise_PropertyChanged(Object sender, PropertyChangedEventArgs e)
     {
-        PropertyChangedEventHandler handler2 = this.PropertyChanged;
-        if (handler2!=null)
-        handler2(value0, value1);
+        PropertyChangedEventHandler handler = this.PropertyChanged;
+        if (handler!=null)
+        handler(sender, e);
     }
 
     public void OnPropertyChanged(String propertyName)

@@ -1,6 +1,6 @@
 /*
  * Turns a metadata method token into a callable unmanaged function pointer by resolving it against
- * the module handle that Module1.ilg returns.
+ * the module handle that Module1.GetThisModuleHandle returns.
  */
 using System;
 using System.Diagnostics;
@@ -8,20 +8,18 @@ using System.Security;
 
 internal partial class Module1 {
     // The ModuleHandle of this module, against which method tokens are resolved.
-    internal static ModuleHandle ilg() {
+    internal static ModuleHandle GetThisModuleHandle() {
         return typeof(Module1).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
     internal unsafe static delegate*<void*> ResolveFunctionPointer(delegate*<void*> methodToken) {
-        IntPtr intPtr;
-        RuntimeMethodHandle runtimeMethodHandle;
-        ModuleHandle moduleHandle = ilg();
+        ModuleHandle moduleHandle = GetThisModuleHandle();
         // The pointer argument carries the token itself, not an address, so it is narrowed to int
         // before resolution.
-        runtimeMethodHandle = moduleHandle.ResolveMethodHandle((int)(nint)methodToken);
-        intPtr = runtimeMethodHandle.GetFunctionPointer();
+        RuntimeMethodHandle runtimeMethodHandle = moduleHandle.ResolveMethodHandle((int)(nint)methodToken);
+        IntPtr intPtr = runtimeMethodHandle.GetFunctionPointer();
         return (delegate*<void*>)intPtr.ToPointer();
     }
 }

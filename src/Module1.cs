@@ -34,7 +34,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool OnInteropWindowIdle(InteropWindow* window)
     {
-        return 0 != 0;
+        return false;
     }
 
     [DebuggerStepThrough]
@@ -320,10 +320,10 @@ internal partial class Module1
 
     }
 
-    internal static unsafe Draco.unistring* VectorElementAt(std.vector* vector, ulong _Pos)
+    internal static unsafe Draco.unistring* VectorElementAt(std.vector* vector, ulong position)
     {
 
-        return (Draco.unistring*)((long)((ulong)_Pos * 32) + *((long*)vector));
+        return (Draco.unistring*)((long)(position * 32) + *((long*)vector));
 
     }
 

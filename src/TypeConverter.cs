@@ -34,9 +34,8 @@ internal class TypeConverter
 
 	public static unsafe byte[] ConvertFromByte(void* inBytes, ulong size)
 	{
-		byte[] managedArray;
 		int cBufSize = (int)size;
-		managedArray = new byte[cBufSize];
+		byte[] managedArray = new byte[cBufSize];
 		IntPtr unmanagedPointer = new IntPtr(inBytes);
 		System.Runtime.InteropServices.Marshal.Copy(unmanagedPointer, managedArray, 0, cBufSize);
 		return managedArray;
