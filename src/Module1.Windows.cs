@@ -15,7 +15,7 @@ using Scripting = WindowsUI.Scripting;
 internal partial class Module1
 {
     internal static unsafe AFX_MSGMAP* GetDotControlSetupMessageMap(DotControlSetupInteropWnd* a) =>
-        gqi();
+        GetDotControlSetupThisMessageMap();
 
     #region DotControlSetupInterop
 
@@ -79,7 +79,7 @@ internal partial class Module1
     internal static unsafe CRuntimeClass* GetEARNewPasswordRuntimeClass() => guz();
 
     internal static unsafe AFX_MSGMAP* GetEARNewPasswordMessageMap(EARNewPasswordWnd* a) =>
-        gqx();
+        GetEARNewPasswordThisMessageMap();
 
     #region EARNewPassword
 
@@ -131,7 +131,7 @@ internal partial class Module1
 
 
     internal static unsafe AFX_MSGMAP* GetEAROpenMessageMap(EAROpenWnd* a) =>
-        grl();
+        GetEAROpenThisMessageMap();
 
     #region EAROpen
 
@@ -185,7 +185,7 @@ internal partial class Module1
 
 
     internal static unsafe AFX_MSGMAP* GetFieldPickerMessageMap(FieldPickerWnd* a) =>
-        gsf();
+        GetFieldPickerThisMessageMap();
 
     #region FieldPicker
 
@@ -250,7 +250,7 @@ internal partial class Module1
     internal static unsafe CRuntimeClass* GetHostedTagAlertRuntimeClass() => guz();
 
     internal static unsafe AFX_MSGMAP* GetHostedTagAlertMessageMap(HostedTagAlertWnd* a) =>
-        gtf();
+        GetHostedTagAlertThisMessageMap();
 
     #region HostedTagAlert
 
@@ -361,7 +361,7 @@ internal partial class Module1
     internal static unsafe CRuntimeClass* GetInteropWndRuntimeClass() => ipf();
 
     internal static unsafe AFX_MSGMAP* GetInteropWndMessageMap(InteropWnd* a) =>
-        gvc();
+        GetInteropWndThisMessageMap();
 
     #endregion
 
@@ -411,7 +411,7 @@ internal partial class Module1
 
 
     internal static unsafe AFX_MSGMAP* GetLayoutBuilderMessageMap(LayoutBuilderWnd* a) =>
-        gvv();
+        GetLayoutBuilderThisMessageMap();
 
 
     [SecuritySafeCriticalAttribute()]
@@ -557,7 +557,7 @@ internal partial class Module1
     #endregion
 
 
-    #region ? LayoutObjectsIterator (?)
+    #region cull strings
 
     internal static unsafe cull.string_* gxa(cull.string_2* a, cull.string_* b)
     {
@@ -942,7 +942,7 @@ internal partial class Module1
     internal static unsafe CRuntimeClass* GetServerUploadRuntimeClass() => guz();
 
     internal static unsafe AFX_MSGMAP* GetServerUploadMessageMap(ServerUploadWnd* a) =>
-        hdh();
+        GetServerUploadThisMessageMap();
 
 
     [SecuritySafeCriticalAttribute()]

@@ -629,7 +629,7 @@ internal partial class Module1
     
     internal static unsafe AFX_MSGMAP* GetChangeFolderMessageMap(ChangeFolderWnd* window)
     {
-        return gkp();
+        return GetChangeFolderThisMessageMap();
     }
     
     [SecuritySafeCritical]
@@ -816,7 +816,7 @@ internal partial class Module1
     internal static unsafe AFX_MSGMAP* GetCameraStillMessageMap(CameraStillOptionsInteropWnd*
     window)
     {
-        return gno();
+        return GetCameraStillThisMessageMap();
     }
     
     internal static unsafe CRuntimeClass* GetCameraVideoRuntimeClass()
@@ -827,7 +827,7 @@ internal partial class Module1
     internal static unsafe AFX_MSGMAP* GetCameraVideoMessageMap(CameraVideoOptionsInteropWnd*
     window)
     {
-        return gnw();
+        return GetCameraVideoThisMessageMap();
     }
     
     internal static unsafe CRuntimeClass* GetMicrophoneRuntimeClass()
@@ -838,7 +838,7 @@ internal partial class Module1
     internal static unsafe AFX_MSGMAP* GetMicrophoneMessageMap(MicrophoneOptionsInteropWnd*
     window)
     {
-        return goe();
+        return GetMicrophoneThisMessageMap();
     }
     
     internal static unsafe CRuntimeClass* GetBarCodeRuntimeClass()
@@ -848,7 +848,7 @@ internal partial class Module1
     
     internal static unsafe AFX_MSGMAP* GetBarCodeMessageMap(BarCodeOptionsInteropWnd* window)
     {
-        return gom();
+        return GetBarCodeThisMessageMap();
     }
     
     internal static unsafe CRuntimeClass* GetSignatureRuntimeClass()
@@ -859,7 +859,7 @@ internal partial class Module1
     internal static unsafe AFX_MSGMAP* GetSignatureMessageMap(SignatureOptionsInteropWnd*
     window)
     {
-        return gou();
+        return GetSignatureThisMessageMap();
     }
     
     [SecuritySafeCritical]

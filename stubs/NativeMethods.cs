@@ -183,20 +183,20 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* guz() => StaticInstance<CRuntimeClass>();
     internal static unsafe CRuntimeClass* ipf() => StaticInstance<CRuntimeClass>();
-    internal static unsafe AFX_MSGMAP* gkp() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gno() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gnw() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* goe() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gom() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gou() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gqi() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gqx() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* grl() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gsf() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gtf() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gvc() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* gvv() => StaticInstance<AFX_MSGMAP>();
-    internal static unsafe AFX_MSGMAP* hdh() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetChangeFolderThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetCameraStillThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetCameraVideoThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetMicrophoneThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetBarCodeThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetSignatureThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetDotControlSetupThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetEARNewPasswordThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetEAROpenThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetFieldPickerThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetHostedTagAlertThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetInteropWndThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetLayoutBuilderThisMessageMap() => StaticInstance<AFX_MSGMAP>();
+    internal static unsafe AFX_MSGMAP* GetServerUploadThisMessageMap() => StaticInstance<AFX_MSGMAP>();
 
     #endregion
 
